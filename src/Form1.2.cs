@@ -138,7 +138,7 @@ namespace NorreDex
                 // Any range other than Vše is treated as an existing disruption, so Mimořádnost is
                 // expected to be non-null here. The buttons then offer cancelling it, and its
                 // station range is shown.
-                if (ZvolenýVlak.ZískejRozsahMimořádnosti() != Data.Vlak.RozsahMimořádnosti.Vše)
+                if (ZvolenýVlak.ZískejRozsahMimořádnosti() != Data.Vlak.RozsahMimořádnosti.ŽádnáMimořádnost)
                 {
                     button9.Text = Jazyk.Slovo("Hlavni_zrusitmim");
                     NabídkaMimořádnost.Text = Jazyk.Slovo("Hlavni_n_zrusitmim");

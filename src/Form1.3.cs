@@ -393,7 +393,7 @@ namespace NorreDex
                 // "Arrives" is offered only for trains that do not start here. The same button
                 // state is reused below for "will be provided", which is offered only for trains
                 // that do start here.
-                if (TlačítkoPřijede.Enabled && vl.Typ != VlakTyp.VýchozíVlak)
+                if (TlačítkoPřijede.Enabled && vl.Typ != NorreDex.Data.Vlak.TypVlaku.Začínající)
                 {
                     hlášení.HlášeníComboBox.Items.Add(Jazyk.Slovo("h_prijede"));
                 }
@@ -413,7 +413,7 @@ namespace NorreDex
 
             if (vl.OdjezdováKolej.NázevKoleje != "")
             {
-                if (TlačítkoPřijede.Enabled && vl.Typ == VlakTyp.VýchozíVlak)
+                if (TlačítkoPřijede.Enabled && vl.Typ == NorreDex.Data.Vlak.TypVlaku.Začínající)
                 {
                     hlášení.HlášeníComboBox.Items.Add(Jazyk.Slovo("h_budeprist"));
                 }
@@ -650,7 +650,7 @@ namespace NorreDex
         {
             // This button toggles the state. A train with no extraordinary scope gets one defined,
             // and any other scope is cancelled.
-            if (ZvolenýVlak.ZískejRozsahMimořádnosti() == Vlak.RozsahMimořádnosti.Žádný)
+            if (ZvolenýVlak.ZískejRozsahMimořádnosti() == Vlak.RozsahMimořádnosti.ŽádnáMimořádnost)
             {
                 DefinovatMimořádnostSpoje();
             }
@@ -662,7 +662,7 @@ namespace NorreDex
 
         private void NabídkaMimořádnost_Click(object sender, EventArgs e)
         {
-            if (ZvolenýVlak.ZískejRozsahMimořádnosti() == Vlak.RozsahMimořádnosti.Žádný)
+            if (ZvolenýVlak.ZískejRozsahMimořádnosti() == Vlak.RozsahMimořádnosti.ŽádnáMimořádnost)
             {
                 DefinovatMimořádnostSpoje();
             }

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using NorreDex.Data;
 using NorreDex.Data.SprávaTabulí;
 using NorreDex.DialogováOkna;
-using NorreDex.Zvuky;
 #endregion Using
 
 namespace NorreDex

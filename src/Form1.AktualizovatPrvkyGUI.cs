@@ -7,7 +7,6 @@ namespace NorreDex
     using System.Windows.Forms;
     using System.Drawing;
     using System.Timers;
-    using Shared;
     using NorreDex.Data;
     using NorreDex.Data.PřehráváníHlášení;
     using System.Runtime.CompilerServices;
@@ -87,7 +86,7 @@ namespace NorreDex
                 {
                     // 'Z' is preselected only on a side the train actually uses. The empty item is
                     // removed there so the choice cannot be blanked.
-                    if (this.NástupištěPříjezd.Items.Contains("Z") && this.ZvolenýVlak.Typ != Vlak.TypVlaku.Odjíždějící)
+                    if (this.NástupištěPříjezd.Items.Contains("Z") && this.ZvolenýVlak.Typ != Vlak.TypVlaku.Začínající)
                     {
                         this.NástupištěPříjezd.Items.Remove(""); // Aktualizace příjezdu
                         this.NástupištěPříjezd.Text = "Z";
@@ -270,7 +269,7 @@ namespace NorreDex
 
                     this.ZvolenýVlak.PříjezdováKolej = příjezdovouKolej;
                 }
-                else if (this.ZvolenýVlak.Typ == Vlak.TypVlaku.Odjíždějící)
+                else if (this.ZvolenýVlak.Typ == Vlak.TypVlaku.Začínající)
                 {
                     this.KolejPOStejná.Checked = false;
                     this.KolejPOStejná.Enabled = false;
@@ -414,7 +413,7 @@ namespace NorreDex
 
                 this.NabídkaGrafikon.Enabled = true;
 
-                if (this.ZvolenýVlak.Typ == Vlak.TypVlaku.Odjíždějící)
+                if (this.ZvolenýVlak.Typ == Vlak.TypVlaku.Začínající)
                 {
                     this.NabídkaVypsatPříjezd.Enabled = false;
                     this.NabídkaBlikatPříjezd.Enabled = false;

@@ -143,7 +143,7 @@ namespace NorreDex
 				}
 				// Starting trains have no arrival and terminating trains have no departure. Those
 				// delay cells stay empty and are not overwritten with a zero.
-				if (list[i].Typ != NorreDex.Data.Vlak.TypVlaku.Výchozí)
+				if (list[i].Typ != NorreDex.Data.Vlak.TypVlaku.Začínající)
 				{
 					this.VýpisGrafikonu.Rows[i].Cells[10].Value = list[i].ZpožděníPříjezd.ToString();
 				}
@@ -184,7 +184,7 @@ namespace NorreDex
 				string nÁZEV_KOLEJE_SEKTOR2 = vlak.OdjezdováKolej.NázevKolejeSektor;
 				Image obrázekTypVlaku = PomocnéMetody.VraťObrázekTypVlaku(vlak);
 				Image obrázekSeskupit = PomocnéMetody.VraťObrázekSeskupit(this.SpuštěnáSimulace.SpojČíslo(vlak.ČísloSpoje), vlak);
-				if (vlak.Typ != NorreDex.Data.Vlak.TypVlaku.Výchozí)
+				if (vlak.Typ != NorreDex.Data.Vlak.TypVlaku.Začínající)
 				{
 					text = vlak.PravidelnýPříjezd.ToShortTimeString();
 					text2 = vlak.ZpožděníPříjezd.ToString();

@@ -3,9 +3,7 @@ using Font = System.Drawing.Font;
 using C = System.Drawing.Color;
 using SC = System.Drawing.SystemColors;
 using SkrytíDopravyExterními = System.UInt32;
-using NorreDex.StavDopr;
 using System.Windows.Forms;
-using NorreDex.Movement;
 
 
 namespace NorreDex

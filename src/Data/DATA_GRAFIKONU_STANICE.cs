@@ -1,9 +1,6 @@
 using System;
-using NorreDex.Database;
-using Stanice = NorreDex.Database.Stanice;
 using System.Drawing;
 using System.Windows.Forms;
-using NorreDex.UI.Grafikon;
 
 namespace NorreDex.Data
 {

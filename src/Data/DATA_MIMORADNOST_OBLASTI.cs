@@ -1,5 +1,4 @@
 using System;
-using NorreDex.Database;
 using System.Collections;
 
 namespace NorreDex.Data

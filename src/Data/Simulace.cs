@@ -10,7 +10,6 @@ using System.ComponentModel;
 using System.Drawing;
 
 using NorreDex.Data.SprávaTabulí;
-using NorreDex.Forms;
 
 namespace NorreDex.Data
 {
@@ -684,7 +683,7 @@ namespace NorreDex.Data
                             Vlak vx = stnice.VlakČíslo(inC);
                             if (vx != null)
                             {
-                                if (vx.Typ == Vlak.TypVlaku.Průběžný || vx.Typ == Vlak.TypVlaku.Vycházející)
+                                if (vx.Typ == Vlak.TypVlaku.Průběžný || vx.Typ == Vlak.TypVlaku.Začínající)
                                 {
                                     if ((v.PravidelnýPříjezd < vx.PravidelnýOdjezd)
                                         && (vx.PravidelnýOdjezd < v.PravidelnýPříjezd.AddHours(12))

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections;
-using Grafikon;
+using static NorreDex.Data.Grafikon;
 using System.Windows.Forms;
 using NorreDex.Nástroje;
 

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Grafikon;
+using static NorreDex.Data.Grafikon;
 
 namespace NorreDex.Data
 {

@@ -8,6 +8,7 @@ namespace NorreDex.Data
     public enum OdbaveníHlášení
     {
         NotAvailable = 0,
+        NeNaTabuli = NotAvailable,
         ZatímNeníPotřeba = 1,
         Automaticky = 2,
         NeníOdbaveno = 3,
@@ -19,7 +20,9 @@ namespace NorreDex.Data
     public enum OdbaveníTabule
     {
         NotAvailable = 0,
+        NeNaTabuli = NotAvailable,
         Smazáno = 1,
+        SmazánoSím = Smazáno,
         ZobrazenoBliká = 2,
         Zobrazeno = 3,
         ZobrazenoBezKoleje = 4,

@@ -1,6 +1,4 @@
 using NorreDex.Data.SprávaTabulí;
-using NorreDex.KonstantyZpráv;
-using NorreDex.ListáZpráv;
 
 using System.Collections.Generic;
 

@@ -1,6 +1,3 @@
-using NorreDex.KonstantyZpráv;
-using NorreDex.ListáZpráv;
-using NorreDex.Movement;
 
 
 namespace NorreDex.Data

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using NorreDex.Data.Grafikon.TabulkaPoznámek;
+using static NorreDex.Data.Grafikon.TabulkaPoznámek;
 
 namespace NorreDex.Editor
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using NorreDex.Data;
 using NorreDex.Nástroje;
-using NorreDex.Správce;
 using System.Drawing;
 
 

@@ -16,7 +16,7 @@ namespace NorreDex.Data.PřehráváníHlášení
         /// <param name="kolej">Předmět mimořádného hlášení</param>
         /// <param name="jazyk">Jazyk v němž má být hlášení vysíláno</param>
         /// <param name="defaultníJazyk">Defaultní jazyk</param>
-        public BezpečnostníHlášení(Hlášení.DruhyHlášení druh, Hrana kolej, string jazyk, bool defaultníJazyk) : base(druh, false, jazyk, defaultníJazyk) { this._hlášenáKolej = kolej; }
+        public BezpečnostníHlášení(DruhyHlášení druh, Hrana kolej, string jazyk, bool defaultníJazyk) : base(druh, false, jazyk, defaultníJazyk) { this._hlášenáKolej = kolej; }
         /// <summary>
         /// Metoda generující seznam nahrávek pro hlášení Posun
         /// </summary>

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using NorreDex.Data.PřehráváníHlášení;
-using NorreDex.Data.Serializace;
-using NorreDex.Vyjímky.VyjímkySystému;
 
 
 namespace NorreDex.Data.PřehráváníHlášení

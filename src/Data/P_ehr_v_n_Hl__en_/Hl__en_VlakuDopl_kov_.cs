@@ -413,25 +413,25 @@ namespace NorreDex.Data.PřehráváníHlášení
             List<String> seznamNahrávek = new List<string>();
             switch (this.DruhHlášení)
             {
-                case Hlášení.DruhyHlášení.PosunVlaku:
+                case DruhyHlášení.PosunVlaku:
                     seznamNahrávek = HlašPosunVlaku(); break;
-                case Hlášení.DruhyHlášení.NenastupujteDoVlaku:
+                case DruhyHlášení.NenastupujteDoVlaku:
                     seznamNahrávek = HlašNenastupujte(); break;
-                case Hlášení.DruhyHlášení.NáhradníSoupravaVlaku:
+                case DruhyHlášení.NáhradníSoupravaVlaku:
                     seznamNahrávek = HlašNáhradníSouprava(); break;
-                case Hlášení.DruhyHlášení.OdsunutíVlaku:
+                case DruhyHlášení.OdsunutíVlaku:
                     seznamNahrávek = HlašOdsunutí(); break;
-                case Hlášení.DruhyHlášení.ZměnaNástP:
+                case DruhyHlášení.ZměnaNástP:
                     seznamNahrávek = HlašZměnaNástupištěP(); break;
-                case Hlášení.DruhyHlášení.ZměnaNástO:
+                case DruhyHlášení.ZměnaNástO:
                     seznamNahrávek = HlašZměnaNástupištěO(); break;
-                case Hlášení.DruhyHlášení.SHPřípoj:
+                case DruhyHlášení.SHPřípoj:
                     seznamNahrávek = HlašSHPřípoj(); break;
-                case Hlášení.DruhyHlášení.SHPolicie:
+                case DruhyHlášení.SHPolicie:
                     seznamNahrávek = HlašSHPolicie(); break;
-                case Hlášení.DruhyHlášení.SHZáchrannáSlužba:
+                case DruhyHlášení.SHZáchrannáSlužba:
                     seznamNahrávek = HlašSHZáchrannáSlužba(); break;
-                case Hlášení.DruhyHlášení.JakoPrvníPojede:
+                case DruhyHlášení.JakoPrvníPojede:
                     seznamNahrávek = HlašJakoPrvníPojede(); break;
             }
             return seznamNahrávek;

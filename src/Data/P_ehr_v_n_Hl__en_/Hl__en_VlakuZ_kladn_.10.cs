@@ -4,11 +4,8 @@ using System.Linq;
 
 namespace NorreDex.Data.PřehráváníHlášení
 {
-    public class HlášeníVlakuZákladní : HlášeníVlaku
+    public partial class HlášeníVlakuZákladní : HlášeníVlaku
     {
-        private List<string> _vybranéZe;
-        private List<string> _vybranéDo;
-        private bool _změnaNástupiště;
 
         // Přehrání hlášení o mimořádnosti - nástup
         public List<string> HlašMimořádnostNastupujte()
@@ -21,7 +18,7 @@ namespace NorreDex.Data.PřehráváníHlášení
             {
                 // The type tests run in order Výluka, Zrušení, Odklon. If a subtype matches more
                 // than one, the first match decides the wording.
-                if ((_vlak.Mimořádnost as Vlak.Mimořádnost) is Vlak.Výluka)
+                if ((_vlak.Mimořádnost as Vlak.IMimořádnost) is Vlak.Výluka)
                 {
                     seznam.Add(PozorHlášeníOVýluce);
                     seznam.AddRange(PřehrajHlavičkuVlaku(HlášenýVlak, false));
@@ -34,7 +31,7 @@ namespace NorreDex.Data.PřehráváníHlášení
                     seznam.Add(ZDůvoduVýlukyNejede);
                     PřehrajVÚsekuBudouCestujícíPřepraveni(seznam);
                 }
-                else if ((_vlak.Mimořádnost as Vlak.Mimořádnost) is Vlak.Zrušení)
+                else if ((_vlak.Mimořádnost as Vlak.IMimořádnost) is Vlak.Zrušení)
                 {
                     Vlak.Zrušení zrušení = _vlak.Mimořádnost as Vlak.Zrušení;
 
@@ -52,7 +49,7 @@ namespace NorreDex.Data.PřehráváníHlášení
                         if (_vlak.OdjezdováTrasa.Contains(zrušení.DoStanice) && _vlak.HodnotaCílovéStanice != zrušení.DoStanice)
                         {
                             seznam.Add(Hlášení.Stanice);
-                            seznam.AddRange(Hlášení.PřehrajŘadu(new List<string>() { ((_vlak.Mimořádnost as Vlak.Mimořádnost) as Vlak.Zrušení).DoStanice }));
+                            seznam.AddRange(Hlášení.PřehrajŘadu(new List<string>() { ((_vlak.Mimořádnost as Vlak.IMimořádnost) as Vlak.Zrušení).DoStanice }));
                             seznam.Add(JeMimořádněVýchozíStanicíTohotoVlaku);
                         }
 
@@ -63,7 +60,7 @@ namespace NorreDex.Data.PřehráváníHlášení
 
                     seznam.Add(DěkujemeZaPochopení);
                 }
-                else if ((_vlak.Mimořádnost as Vlak.Mimořádnost) is Vlak.Odklon)
+                else if ((_vlak.Mimořádnost as Vlak.IMimořádnost) is Vlak.Odklon)
                 {
                     seznam.Add(ProsímPozor);
                     seznam.Add(VěnujtePozornostHlášení);
@@ -86,7 +83,7 @@ namespace NorreDex.Data.PřehráváníHlášení
             // because _jazyk can equal one value at a time.
             if (_jazyk == "SK")
             {
-                if ((_vlak.Mimořádnost as Vlak.Mimořádnost) is Vlak.Výluka)
+                if ((_vlak.Mimořádnost as Vlak.IMimořádnost) is Vlak.Výluka)
                 {
                     seznam.Add(SKPozorHlásenieOVýluke);
                     seznam.AddRange(PřehrajHlavičkuVlaku(HlášenýVlak, false));
@@ -98,7 +95,7 @@ namespace NorreDex.Data.PřehráváníHlášení
                     SKPřehrajVÚsekuBudouCestujícíPřepraveni(seznam);
                     seznam.Add(SKZaVzniknutéKomplikácieSaOspravedlňujeme);
                 }
-                else if ((_vlak.Mimořádnost as Vlak.Mimořádnost) is Vlak.Zrušení)
+                else if ((_vlak.Mimořádnost as Vlak.IMimořádnost) is Vlak.Zrušení)
                 {
                     seznam.Add(SKPozorVenujtePozornosťTomutoHláseniu);
                     seznam.AddRange(PřehrajHlavičkuVlaku(HlášenýVlak, false));
@@ -112,7 +109,7 @@ namespace NorreDex.Data.PřehráváníHlášení
                     seznam.Add(SKZaVzniknutéKomplikácieSaOspravedlňujeme);
                 }
                 // Odklon
-                else if ((_vlak.Mimořádnost as Vlak.Mimořádnost) is Vlak.Odklon)
+                else if ((_vlak.Mimořádnost as Vlak.IMimořádnost) is Vlak.Odklon)
                 {
                     seznam.Add(SKPozorVenujtePozornosťTomutoHláseniu);
                     seznam.AddRange(PřehrajHlavičkuVlaku(HlášenýVlak, false));
@@ -140,7 +137,7 @@ namespace NorreDex.Data.PřehráváníHlášení
             seznam.AddRange(PřehrajZnělku());
             if (_jazyk == "CZ")
             {
-                if ((_vlak.Mimořádnost as Vlak.Mimořádnost) is Vlak.Výluka)
+                if ((_vlak.Mimořádnost as Vlak.IMimořádnost) is Vlak.Výluka)
                 {
                     // This is read from the settings, and the cast to bool throws if the property
                     // is missing or not a bool. The short form skips the header and reason, giving
@@ -154,7 +151,7 @@ namespace NorreDex.Data.PřehráváníHlášení
                         seznam.AddRange(Hlášení.PřehrajČas(_vlak.PravidelnýOdjezd));
                         // The clip path is built from Stanoviště plus "_a". A matching recording
                         // must exist under "S\\SND\\" for every Stanoviště value used.
-                        seznam.Add("S\\SND\\" + ((_vlak.Mimořádnost as Vlak.Mimořádnost) as Vlak.Výluka).Stanoviště + "_a");
+                        seznam.Add("S\\SND\\" + ((_vlak.Mimořádnost as Vlak.IMimořádnost) as Vlak.Výluka).Stanoviště + "_a");
                         seznam.Add("S\\upn");
                     }
                     else
@@ -170,7 +167,7 @@ namespace NorreDex.Data.PřehráváníHlášení
                         seznam.Add("S\\upn");
                     }
                 }
-                else if ((_vlak.Mimořádnost as Vlak.Mimořádnost) is Vlak.Zrušení)
+                else if ((_vlak.Mimořádnost as Vlak.IMimořádnost) is Vlak.Zrušení)
                 {
                     Vlak.Zrušení zrušení = _vlak.Mimořádnost as Vlak.Zrušení;
 
@@ -188,7 +185,7 @@ namespace NorreDex.Data.PřehráváníHlášení
                         if (_vlak.OdjezdováTrasa.Contains(zrušení.DoStanice) && _vlak.HodnotaCílovéStanice != zrušení.DoStanice)
                         {
                             seznam.Add(Hlášení.Stanice);
-                            seznam.AddRange(Hlášení.PřehrajŘadu(new List<string>() { ((_vlak.Mimořádnost as Vlak.Mimořádnost) as Vlak.Zrušení).DoStanice }));
+                            seznam.AddRange(Hlášení.PřehrajŘadu(new List<string>() { ((_vlak.Mimořádnost as Vlak.IMimořádnost) as Vlak.Zrušení).DoStanice }));
                             seznam.Add(JeMimořádněVýchozíStanicíTohotoVlaku);
                         }
 
@@ -196,7 +193,7 @@ namespace NorreDex.Data.PřehráváníHlášení
 
                     seznam.Add(DěkujemeZaPochopení);
                 }
-                else if ((_vlak.Mimořádnost as Vlak.Mimořádnost) is Vlak.Odklon)
+                else if ((_vlak.Mimořádnost as Vlak.IMimořádnost) is Vlak.Odklon)
                 {
                     seznam.Add(ProsímPozor);
                     seznam.Add(VěnujtePozornostHlášení);
@@ -217,7 +214,7 @@ namespace NorreDex.Data.PřehráváníHlášení
 
             if (_jazyk == "SK")
             {
-                if ((_vlak.Mimořádnost as Vlak.Mimořádnost) is Vlak.Výluka)
+                if ((_vlak.Mimořádnost as Vlak.IMimořádnost) is Vlak.Výluka)
                 {
 
                     seznam.Add(SKPozorHlásenieOVýluke);
@@ -230,7 +227,7 @@ namespace NorreDex.Data.PřehráváníHlášení
                     SKPřehrajVÚsekuBudouCestujícíPřepraveni(seznam);
                     seznam.Add("S\\upn");
                 }
-                else if ((_vlak.Mimořádnost as Vlak.Mimořádnost) is Vlak.Zrušení)
+                else if ((_vlak.Mimořádnost as Vlak.IMimořádnost) is Vlak.Zrušení)
                 {
                     seznam.Add(SKPozorVenujtePozornosťTomutoHláseniu);
                     seznam.AddRange(PřehrajHlavičkuVlaku(HlášenýVlak, false));
@@ -242,7 +239,7 @@ namespace NorreDex.Data.PřehráváníHlášení
                     seznam.Add(SKZaVzniknutéKomplikácieSaOspravedlňujeme);
                 }
                 // Odklon
-                else if ((_vlak.Mimořádnost as Vlak.Mimořádnost) is Vlak.Odklon)
+                else if ((_vlak.Mimořádnost as Vlak.IMimořádnost) is Vlak.Odklon)
                 {
                     seznam.Add(SKPozorVenujtePozornosťTomutoHláseniu);
                     seznam.AddRange(PřehrajHlavičkuVlaku(HlášenýVlak, false));
@@ -372,10 +369,10 @@ namespace NorreDex.Data.PřehráváníHlášení
                 }
             }
             // Bez mimořádnosti nebo mimořádnost jen na části příjezdové/odjezdové trasy
-            else if (_vlak.ZískejRozsahMimořádnosti() == Vlak.RozsahMimořádnosti.BezMimořádnosti 
+            else if (_vlak.ZískejRozsahMimořádnosti() == Vlak.RozsahMimořádnosti.ŽádnáMimořádnost 
                 || _vlak.ZískejRozsahMimořádnosti() == Vlak.RozsahMimořádnosti.NaPříjezdovéTrase
                 || _vlak.ZískejRozsahMimořádnosti() == Vlak.RozsahMimořádnosti.NaOdjezdovéTrase 
-                || ((_vlak.Mimořádnost as Vlak.Mimořádnost) is Vlak.Odklon && _vlak.ZískejRozsahMimořádnosti() != Vlak.RozsahMimořádnosti.NaCeléTrase))
+                || ((_vlak.Mimořádnost as Vlak.IMimořádnost) is Vlak.Odklon && _vlak.ZískejRozsahMimořádnosti() != Vlak.RozsahMimořádnosti.NaCeléTrase))
             {
                 if (DruhHlášení == DruhyHlášení.Přijede)
                 {
@@ -424,7 +421,7 @@ namespace NorreDex.Data.PřehráváníHlášení
                 }
             }
             // Nejede na celé trase nebo je to odklon (jede jen na část trasy)
-            else if ((_vlak.Mimořádnost as Vlak.Mimořádnost) is Vlak.Odklon || _vlak.ZískejRozsahMimořádnosti() == Vlak.RozsahMimořádnosti.NaCeléTrase)
+            else if ((_vlak.Mimořádnost as Vlak.IMimořádnost) is Vlak.Odklon || _vlak.ZískejRozsahMimořádnosti() == Vlak.RozsahMimořádnosti.NaCeléTrase)
             {
                 if (DruhHlášení == DruhyHlášení.Přijede)
                 {
@@ -543,11 +540,11 @@ namespace NorreDex.Data.PřehráváníHlášení
             {
                 if (DruhHlášení == DruhyHlášení.Přijede || DruhHlášení == DruhyHlášení.Zastavil || DruhHlášení == DruhyHlášení.ZastavilOdjede)
                 {
-                    if ((HlášenýVlak.Mimořádnost as Vlak.Mimořádnost) is Vlak.Výluka)
+                    if ((HlášenýVlak.Mimořádnost as Vlak.IMimořádnost) is Vlak.Výluka)
                     {
                         suffix = Jazyk.Slovo("hl_vyluka");
                     }
-                    if ((HlášenýVlak.Mimořádnost as Vlak.Mimořádnost) is Vlak.Zrušení)
+                    if ((HlášenýVlak.Mimořádnost as Vlak.IMimořádnost) is Vlak.Zrušení)
                     {
                         suffix = Jazyk.Slovo("hl_zruseni");
                     }
@@ -565,18 +562,18 @@ namespace NorreDex.Data.PřehráváníHlášení
                     DruhHlášení == DruhyHlášení.Nastupujte || 
                     DruhHlášení == DruhyHlášení.Odjede)
                 {
-                    if ((HlášenýVlak.Mimořádnost as Vlak.Mimořádnost) is Vlak.Výluka)
+                    if ((HlášenýVlak.Mimořádnost as Vlak.IMimořádnost) is Vlak.Výluka)
                     {
                         suffix = Jazyk.Slovo("hl_vyluka");
                     }
-                    if ((HlášenýVlak.Mimořádnost as Vlak.Mimořádnost) is Vlak.Zrušení)
+                    if ((HlášenýVlak.Mimořádnost as Vlak.IMimořádnost) is Vlak.Zrušení)
                     {
                         suffix = Jazyk.Slovo("hl_zruseni");
                     }
                 }
             }
 
-            if (HlášenýVlak.ZískejRozsahMimořádnosti() == Vlak.RozsahMimořádnosti.NaCeléTrase && (HlášenýVlak.Mimořádnost as Vlak.Mimořádnost) is Vlak.Odklon)
+            if (HlášenýVlak.ZískejRozsahMimořádnosti() == Vlak.RozsahMimořádnosti.NaCeléTrase && (HlášenýVlak.Mimořádnost as Vlak.IMimořádnost) is Vlak.Odklon)
             {
                 suffix = Jazyk.Slovo("hl_odklon");
             }

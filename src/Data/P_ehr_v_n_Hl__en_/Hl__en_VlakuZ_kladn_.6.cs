@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using NorreDex.Data.Presentation;
 
 namespace NorreDex.Data.PřehráváníHlášení
 {

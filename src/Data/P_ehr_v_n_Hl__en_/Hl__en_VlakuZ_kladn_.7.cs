@@ -18,7 +18,7 @@ namespace NorreDex.Data.PřehráváníHlášení
             {
                 if (this._vlak.Mimořádnost is Vlak.Výluka)
                 {
-                    if (this._vlak.ZískejRozsahMimořádnosti() == NorreDex.Vlak.RozsahMimořádnosti.NaPříjezdu)
+                    if (this._vlak.ZískejRozsahMimořádnosti() == NorreDex.Data.Vlak.RozsahMimořádnosti.NaPříjezdu)
                     {
                         noveSoubory.Add(PozorHlášeníOVýluce);
                         noveSoubory.Add("S\\SND\\" + ((Vlak.Výluka)this._vlak.Mimořádnost).Stanoviště + "_b");
@@ -68,7 +68,7 @@ namespace NorreDex.Data.PřehráváníHlášení
                             }
                         }
                     }
-                    else if (this._vlak.ZískejRozsahMimořádnosti() == NorreDex.Vlak.RozsahMimořádnosti.NaCeléTrase)
+                    else if (this._vlak.ZískejRozsahMimořádnosti() == NorreDex.Data.Vlak.RozsahMimořádnosti.NaCeléTrase)
                     {
                         noveSoubory.Add(PozorHlášeníOVýluce);
                         noveSoubory.Add("S\\SND\\" + ((Vlak.Výluka)this._vlak.Mimořádnost).Stanoviště + "_b");
@@ -84,7 +84,7 @@ namespace NorreDex.Data.PřehráváníHlášení
                         noveSoubory.Add("S\\po");
                         noveSoubory.AddRange(Hlášení.PřehrajČas(this._vlak.PravidelnýOdjezd));
                     }
-                    else if (this._vlak.ZískejRozsahMimořádnosti() == NorreDex.Vlak.RozsahMimořádnosti.NaOdjezdu)
+                    else if (this._vlak.ZískejRozsahMimořádnosti() == NorreDex.Data.Vlak.RozsahMimořádnosti.NaOdjezdu)
                     {
                         noveSoubory.Add(PozorHlášeníOVýluce);
                         // The extra warning is added only when the arrival track's Upozornění is
@@ -147,7 +147,7 @@ namespace NorreDex.Data.PřehráváníHlášení
                     // For the station checks below this is never null, because Mimořádnost was
                     // just tested with "is".
                     Vlak.Zrušení zruseni = this._vlak.Mimořádnost as Vlak.Zrušení;
-                    if (this._vlak.ZískejRozsahMimořádnosti() == NorreDex.Vlak.RozsahMimořádnosti.NaPříjezdu)
+                    if (this._vlak.ZískejRozsahMimořádnosti() == NorreDex.Data.Vlak.RozsahMimořádnosti.NaPříjezdu)
                     {
                         noveSoubory.Add(ProsímPozor);
                         noveSoubory.Add(VěnujtePozornostHlášení);
@@ -192,7 +192,7 @@ namespace NorreDex.Data.PřehráváníHlášení
                             }
                         }
                     }
-                    else if (this._vlak.ZískejRozsahMimořádnosti() == NorreDex.Vlak.RozsahMimořádnosti.NaCeléTrase)
+                    else if (this._vlak.ZískejRozsahMimořádnosti() == NorreDex.Data.Vlak.RozsahMimořádnosti.NaCeléTrase)
                     {
                         noveSoubory.Add(ProsímPozor);
                         noveSoubory.Add(VěnujtePozornostHlášení);
@@ -223,7 +223,7 @@ namespace NorreDex.Data.PřehráváníHlášení
 
                         noveSoubory.Add(DěkujemeZaPochopení);
                     }
-                    else if (this._vlak.ZískejRozsahMimořádnosti() == NorreDex.Vlak.RozsahMimořádnosti.NaOdjezdu)
+                    else if (this._vlak.ZískejRozsahMimořádnosti() == NorreDex.Data.Vlak.RozsahMimořádnosti.NaOdjezdu)
                     {
                         noveSoubory.Add(ProsímPozor);
                         noveSoubory.Add(VěnujtePozornostHlášení);
@@ -323,7 +323,7 @@ namespace NorreDex.Data.PřehráváníHlášení
             {
                 if (this._vlak.Mimořádnost is Vlak.Výluka)
                 {
-                    if (this._vlak.ZískejRozsahMimořádnosti() == NorreDex.Vlak.RozsahMimořádnosti.NaPříjezdu)
+                    if (this._vlak.ZískejRozsahMimořádnosti() == NorreDex.Data.Vlak.RozsahMimořádnosti.NaPříjezdu)
                     {
                         noveSoubory.Add(SKPozorHlásenieOVýluke);
                         noveSoubory.Add("S\\SND\\" + ((Vlak.Výluka)this._vlak.Mimořádnost).Stanoviště + "_b");
@@ -366,7 +366,7 @@ namespace NorreDex.Data.PřehráváníHlášení
                             }
                         }
                     }
-                    else if (this._vlak.ZískejRozsahMimořádnosti() == NorreDex.Vlak.RozsahMimořádnosti.NaCeléTrase)
+                    else if (this._vlak.ZískejRozsahMimořádnosti() == NorreDex.Data.Vlak.RozsahMimořádnosti.NaCeléTrase)
                     {
                         noveSoubory.Add(SKPozorHlásenieOVýluke);
                         noveSoubory.Add("S\\SND\\" + ((Vlak.Výluka)this._vlak.Mimořádnost).Stanoviště + "_b");
@@ -381,7 +381,7 @@ namespace NorreDex.Data.PřehráváníHlášení
                         noveSoubory.Add("S\\po");
                         noveSoubory.AddRange(Hlášení.PřehrajČas(this._vlak.PravidelnýOdjezd));
                     }
-                    else if (this._vlak.ZískejRozsahMimořádnosti() == NorreDex.Vlak.RozsahMimořádnosti.NaOdjezdu)
+                    else if (this._vlak.ZískejRozsahMimořádnosti() == NorreDex.Data.Vlak.RozsahMimořádnosti.NaOdjezdu)
                     {
                         // In this Slovak branch the opening clip is the Czech PozorHlášeníOVýluce.
                         // The SK branches above use SKPozorHlásenieOVýluke.
@@ -415,7 +415,7 @@ namespace NorreDex.Data.PřehráváníHlášení
                     // Unlike the Czech branch, the Slovak cancellation branches play no
                     // station-specific early-end or late-start sentence and no
                     // replacement-transport details.
-                    if (this._vlak.ZískejRozsahMimořádnosti() == NorreDex.Vlak.RozsahMimořádnosti.NaPříjezdu)
+                    if (this._vlak.ZískejRozsahMimořádnosti() == NorreDex.Data.Vlak.RozsahMimořádnosti.NaPříjezdu)
                     {
                         noveSoubory.Add(SKPozorVenujtePozornosťTomutoHláseniu);
                         noveSoubory.AddRange(PřehrajHlavičkuVlaku(HlášenýVlak));
@@ -447,7 +447,7 @@ namespace NorreDex.Data.PřehráváníHlášení
                             }
                         }
                     }
-                    else if (this._vlak.ZískejRozsahMimořádnosti() == NorreDex.Vlak.RozsahMimořádnosti.NaCeléTrase)
+                    else if (this._vlak.ZískejRozsahMimořádnosti() == NorreDex.Data.Vlak.RozsahMimořádnosti.NaCeléTrase)
                     {
                         noveSoubory.Add(SKPozorVenujtePozornosťTomutoHláseniu);
                         noveSoubory.AddRange(PřehrajHlavičkuVlaku(HlášenýVlak));
@@ -462,7 +462,7 @@ namespace NorreDex.Data.PřehráváníHlášení
                         noveSoubory.Add(SKZPrevádzkovýchDôvodovNejde);
                         noveSoubory.Add(SKZaVzniknutéKomplikácieSaOspravedlňujeme);
                     }
-                    else if (this._vlak.ZískejRozsahMimořádnosti() == NorreDex.Vlak.RozsahMimořádnosti.NaOdjezdu)
+                    else if (this._vlak.ZískejRozsahMimořádnosti() == NorreDex.Data.Vlak.RozsahMimořádnosti.NaOdjezdu)
                     {
                         noveSoubory.Add(SKPozorVenujtePozornosťTomutoHláseniu);
                         if (_vlak.PříjezdováKolej.Upozornění == BezpečnostníUpozorněníKolej.Kolejiště)

@@ -336,7 +336,7 @@ namespace NorreDex.Data.PřehráváníHlášení
         {
             // When replacement transport is not defined, nothing is said at all, not even the
             // "replacement transport" opening.
-            if (zrušení.NáhrPřeprava != Vlak.Zrušení.NáhradníPřeprava.NeníDefinována)
+            if (zrušení.NáhrPřeprava != Vlak.Zrušení.NáhradníPřeprava.Neurčeno)
             {
                 SeznamWAV.Add(NáhradníPřeprava);
                 if (zrušení.NáhrPřeprava == Vlak.Zrušení.NáhradníPřeprava.NeníZajištěna)
@@ -358,7 +358,7 @@ namespace NorreDex.Data.PřehráváníHlášení
         }
         private static void PřehrajNáhradníPřeprava(List<string> SeznamWAV, Vlak.Odklon odklon)
         {
-            if (odklon.NáhrPřeprava != Vlak.Odklon.NáhradníPřeprava.NeníDefinována)
+            if (odklon.NáhrPřeprava != Vlak.Odklon.NáhradníPřeprava.Neurčeno)
             {
                 SeznamWAV.Add(NáhradníPřeprava);
                 // An empty replacement station leaves out the "to station" part. Otherwise the
@@ -592,7 +592,7 @@ namespace NorreDex.Data.PřehráváníHlášení
         }
         private static void SKPřehrajNáhradníPřeprava(List<string> SeznamWAV, Vlak.Zrušení zrušení)
         {
-            if (zrušení.NáhrPřeprava != Vlak.Zrušení.NáhradníPřeprava.NeníDefinována)
+            if (zrušení.NáhrPřeprava != Vlak.Zrušení.NáhradníPřeprava.Neurčeno)
             {
                 SeznamWAV.Add(SKNáhradnáPreprava);
                 if (zrušení.NáhrPřeprava == Vlak.Zrušení.NáhradníPřeprava.NeníZajištěna)
@@ -605,7 +605,7 @@ namespace NorreDex.Data.PřehráváníHlášení
         }
         private static void SKPřehrajNáhradníPřeprava(List<string> SeznamWAV, Vlak.Odklon odklon)
         {
-            if (odklon.NáhrPřeprava != Vlak.Odklon.NáhradníPřeprava.NeníDefinována)
+            if (odklon.NáhrPřeprava != Vlak.Odklon.NáhradníPřeprava.Neurčeno)
             {
                 SeznamWAV.Add(SKNáhradnáPreprava);
                 if (odklon.StaniceND != "")

@@ -1,4 +1,3 @@
-using NorreDex.KonstantyZpráv;
 
 namespace NorreDex.Data.PřehráváníHlášení
 {

@@ -1,8 +1,3 @@
-using NorreDex.DataSpojů;
-using NorreDex.DataSpojů.LornevexData;
-using NorreDex.DataXML;
-using NorreDex.ListáZpráv;
-using M = NorreDex.RemoteMessages<NorreDex.Data.SprávaTabulí.ŘádkyInformační>;
 using SC = System.Drawing.SystemColors;
 
 namespace NorreDex.Data.SprávaTabulí

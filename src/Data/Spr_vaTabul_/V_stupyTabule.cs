@@ -1,9 +1,5 @@
 using NorreDex.Data;
 using NorreDex.Data.PřehráváníHlášení;
-using NorreDex.DataXML;
-using NorreDex.ListáZpráv;
-using NorreDex.DataSpojů;
-using NorreDex.DataSpojů.LornevexData;
 
 namespace NorreDex.Data.SprávaTabulí
 {
