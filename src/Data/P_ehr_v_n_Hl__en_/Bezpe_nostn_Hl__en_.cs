@@ -27,7 +27,7 @@ namespace NorreDex.Data.PřehráváníHlášení
             if (_jazyk == "CZ")
             {
                 seznam.Add(Hlášení.ProsímPozor);
-                seznam.AddRange(Hlášení.PřehrajNaKoleji2(kolej));
+                seznam.AddRange(PřehrajNaKoleji2(kolej));
                 seznam.Add(Hlášení.SeBudePosunovat);
                 // Overpass and underpass tracks get the warning to step back from the platform
                 // edge, track areas get the warning not to enter the tracks, and any other setting
@@ -48,7 +48,7 @@ namespace NorreDex.Data.PřehráváníHlášení
             if (_jazyk == "SK")
             {
                 seznam.Add(Hlášení.SKProsímPozor);
-                seznam.AddRange(Hlášení.SKPřehrajNaKoleji2(kolej));
+                seznam.AddRange(SKPřehrajNaKoleji2(kolej));
                 seznam.Add(Hlášení.SKSaBudePosunovať);
                 if (kolej.Upozornění == BezpečnostníUpozorněníKolej.Nadchod || kolej.Upozornění == BezpečnostníUpozorněníKolej.Podchod)
                 {
@@ -77,7 +77,7 @@ namespace NorreDex.Data.PřehráváníHlášení
             if (_jazyk == "CZ")
             {
                 seznam.Add(Hlášení.ProsímPozor);
-                seznam.AddRange(Hlášení.PřehrajNaKoleji2(kolej));
+                seznam.AddRange(PřehrajNaKoleji2(kolej));
                 seznam.Add(Hlášení.ProjedeVlak);
                 if (kolej.Upozornění == BezpečnostníUpozorněníKolej.Nadchod || kolej.Upozornění == BezpečnostníUpozorněníKolej.Podchod)
                 {
@@ -95,7 +95,7 @@ namespace NorreDex.Data.PřehráváníHlášení
             if (_jazyk == "SK")
             {
                 seznam.Add(Hlášení.SKProsímPozor);
-                seznam.AddRange(Hlášení.SKPřehrajNaKoleji2(kolej));
+                seznam.AddRange(SKPřehrajNaKoleji2(kolej));
                 seznam.Add(Hlášení.SKBudePrechádzaťVlak);
                 if (kolej.Upozornění == BezpečnostníUpozorněníKolej.Nadchod || kolej.Upozornění == BezpečnostníUpozorněníKolej.Podchod)
                 {
@@ -122,7 +122,7 @@ namespace NorreDex.Data.PřehráváníHlášení
             if (_jazyk == "CZ")
             {
                 seznam.Add(Hlášení.ProsímPozor);
-                seznam.AddRange(Hlášení.PřehrajNaKoleji2(kolej));
+                seznam.AddRange(PřehrajNaKoleji2(kolej));
                 // The boarding ban for a track is a single shared recording in both languages,
                 // with no train named.
                 seznam.Add("S\\ndps");
@@ -133,7 +133,7 @@ namespace NorreDex.Data.PřehráváníHlášení
             if (_jazyk == "SK")
             {
                 seznam.Add(Hlášení.SKProsímPozor);
-                seznam.AddRange(Hlášení.SKPřehrajNaKoleji2(kolej));
+                seznam.AddRange(SKPřehrajNaKoleji2(kolej));
                 seznam.Add("S\\ndps");
             }
             return seznam;
@@ -148,7 +148,7 @@ namespace NorreDex.Data.PřehráváníHlášení
             if (_jazyk == "CZ")
             {
                 seznam.Add(Hlášení.ProsímPozor);
-                seznam.AddRange(Hlášení.PřehrajNaKoleji2(kolej));
+                seznam.AddRange(PřehrajNaKoleji2(kolej));
                 seznam.Add("S\\ndps");
                 seznam.Add(Hlášení.SoupravaBudeOdsunuta);
                 // As with the boarding ban, the thank-you closes only the Czech announcement.
@@ -157,7 +157,7 @@ namespace NorreDex.Data.PřehráváníHlášení
             if (_jazyk == "SK")
             {
                 seznam.Add(Hlášení.SKProsímPozor);
-                seznam.AddRange(Hlášení.SKPřehrajNaKoleji2(kolej));
+                seznam.AddRange(SKPřehrajNaKoleji2(kolej));
                 seznam.Add("S\\ndps");
                 seznam.Add(Hlášení.SKSúpravaBudeOdsunutá);
             }

@@ -1165,7 +1165,7 @@ namespace NorreDex.Data.PřehráváníHlášení
 		/// </summary>
 		/// <param name="vlak"></param>
 		/// <returns></returns>
-		public List<string> PřehrajHlavičkuVlaku(Vlak vlak, bool hlásitZpožděný)
+		public List<string> PřehrajHlavičkuVlaku(Vlak vlak, bool hlásitZpožděný = false)
 		{
 			List<string> seznam = new List<string>() { };
 			// "Delayed" is said only when the caller allows it, the setting is on, and the arrival
@@ -1296,7 +1296,7 @@ namespace NorreDex.Data.PřehráváníHlášení
 		/// <param name="vlak"></param>
 		/// <param name="hlásitZpožděný"></param>
 		/// <returns></returns>
-		public List<string> PřehrajHlavičkuVlakuGenitiv(Vlak vlak, bool hlásitZpožděný)
+		public List<string> PřehrajHlavičkuVlakuGenitiv(Vlak vlak, bool hlásitZpožděný = false)
 		{
 			List<string> seznam = new List<string>() { };
 			seznam.AddRange(PřehrajKategoriiGenitiv(vlak, hlásitZpožděný && (bool) ProgramSettings.GetProperty("Hlásit vlak jako \"zpožděný\"") &&

@@ -40,7 +40,7 @@ namespace NorreDex.Data.PřehráváníHlášení
             if (_jazyk == "CZ")
             {
                 seznam.Add(Hlášení.ProsímPozor);
-                seznam.AddRange(Hlášení.PřehrajNaKoleji2(this._vlak.OdjezdováKolej));
+                seznam.AddRange(PřehrajNaKoleji2(this._vlak.OdjezdováKolej));
                 seznam.Add(Hlášení.SeBudePosunovatSVlakem);
                 seznam.Add(Hlášení.Směr);
                 // Station names are played from the "ST\" folder under the literal value of the
@@ -59,7 +59,7 @@ namespace NorreDex.Data.PřehráváníHlášení
             if (_jazyk == "SK")
             {
                 seznam.Add(Hlášení.SKProsímPozor);
-                seznam.AddRange(Hlášení.SKPřehrajNaKoleji2(this._vlak.OdjezdováKolej));
+                seznam.AddRange(SKPřehrajNaKoleji2(this._vlak.OdjezdováKolej));
                 seznam.Add(Hlášení.SKSaBudePosunovaťSVlakom);
                 // The Slovak branch keeps the same order of segments as the Czech one; a
                 // reordering in one language should be mirrored in the other.
@@ -81,7 +81,7 @@ namespace NorreDex.Data.PřehráváníHlášení
             if (_jazyk == "CZ")
             {
                 seznam.Add(Hlášení.ProsímPozor);
-                seznam.AddRange(Hlášení.PřehrajNaKoleji2(this._vlak.OdjezdováKolej));
+                seznam.AddRange(PřehrajNaKoleji2(this._vlak.OdjezdováKolej));
                 // Unlike shunting, the boarding ban comes before the direction and time, and
                 // nothing follows the time.
                 seznam.Add(Hlášení.NenastupujteDoVlaku);
@@ -93,7 +93,7 @@ namespace NorreDex.Data.PřehráváníHlášení
             if (_jazyk == "SK")
             {
                 seznam.Add(Hlášení.SKProsímPozor);
-                seznam.AddRange(Hlášení.SKPřehrajNaKoleji2(this._vlak.OdjezdováKolej));
+                seznam.AddRange(SKPřehrajNaKoleji2(this._vlak.OdjezdováKolej));
                 seznam.Add(Hlášení.SKNenastupujteDoVlaku);
                 seznam.Add(Hlášení.SKSmer);
                 seznam.Add("ST\\" + this._vlak.SkutečnáHodnotaCílovéStanice);
@@ -112,7 +112,7 @@ namespace NorreDex.Data.PřehráváníHlášení
             if (_jazyk == "CZ")
             {
                 seznam.Add(Hlášení.ProsímPozor);
-                seznam.AddRange(Hlášení.PřehrajNaKoleji2(this._vlak.OdjezdováKolej));
+                seznam.AddRange(PřehrajNaKoleji2(this._vlak.OdjezdováKolej));
                 seznam.Add(Hlášení.NenastupujteDoVlaku);
                 seznam.Add(Hlášení.Směr);
                 seznam.Add("ST\\" + this._vlak.SkutečnáHodnotaCílovéStanice);
@@ -125,7 +125,7 @@ namespace NorreDex.Data.PřehráváníHlášení
             if (_jazyk == "SK")
             {
                 seznam.Add(Hlášení.SKProsímPozor);
-                seznam.AddRange(Hlášení.SKPřehrajNaKoleji2(this._vlak.OdjezdováKolej));
+                seznam.AddRange(SKPřehrajNaKoleji2(this._vlak.OdjezdováKolej));
                 seznam.Add(Hlášení.SKNenastupujteDoVlaku);
                 seznam.Add(Hlášení.SKSmer);
                 seznam.Add("ST\\" + this._vlak.SkutečnáHodnotaCílovéStanice);
@@ -145,7 +145,7 @@ namespace NorreDex.Data.PřehráváníHlášení
             if (_jazyk == "CZ")
             {
                 seznam.Add(Hlášení.ProsímPozor);
-                seznam.AddRange(Hlášení.PřehrajNaKoleji2(this._vlak.OdjezdováKolej));
+                seznam.AddRange(PřehrajNaKoleji2(this._vlak.OdjezdováKolej));
                 seznam.Add(Hlášení.NenastupujteDoVlaku);
                 seznam.Add(Hlášení.Směr);
                 seznam.Add("ST\\" + this._vlak.SkutečnáHodnotaCílovéStanice);
@@ -158,7 +158,7 @@ namespace NorreDex.Data.PřehráváníHlášení
             if (_jazyk == "SK")
             {
                 seznam.Add(Hlášení.SKProsímPozor);
-                seznam.AddRange(Hlášení.SKPřehrajNaKoleji2(this._vlak.OdjezdováKolej));
+                seznam.AddRange(SKPřehrajNaKoleji2(this._vlak.OdjezdováKolej));
                 seznam.Add(Hlášení.SKNenastupujteDoVlaku);
                 seznam.Add(Hlášení.SKSmer);
                 seznam.Add("ST\\" + this._vlak.SkutečnáHodnotaCílovéStanice);
@@ -180,7 +180,7 @@ namespace NorreDex.Data.PřehráváníHlášení
                 seznam.Add(Hlášení.PozorZměnaNástupiště);
                 // The second argument true is passed in both platform-change methods and in both
                 // languages.
-                seznam.AddRange(Hlášení.PřehrajHlavičkuVlaku(this._vlak, true));
+                seznam.AddRange(PřehrajHlavičkuVlaku(this._vlak, true));
                 seznam.Add(Hlášení.ZeSměru);
                 seznam.Add("ST\\" + this._vlak.SkutečnáHodnotaVýchozíStanice);
                 // The onward destination is announced only for a through train whose arrival and
@@ -198,12 +198,12 @@ namespace NorreDex.Data.PřehráváníHlášení
                 seznam.Add(Hlášení.PřijedeWAV);
                 // The arrival track is read here; the departure variant below reads the departure
                 // track instead.
-                seznam.AddRange(Hlášení.PřehrajNaKolej(this._vlak.PříjezdováKolej));
+                seznam.AddRange(PřehrajNaKolej(this._vlak.PříjezdováKolej));
             }
             if (_jazyk == "SK")
             {
                 seznam.Add(Hlášení.SKPozorZmenaNástupišťa);
-                seznam.AddRange(Hlášení.PřehrajHlavičkuVlaku(this._vlak, true));
+                seznam.AddRange(PřehrajHlavičkuVlaku(this._vlak, true));
                 seznam.Add(Hlášení.SKZoSmeru);
                 seznam.Add("ST\\" + this._vlak.SkutečnáHodnotaVýchozíStanice);
                 if (this._vlak.Typ == Vlak.TypVlaku.Průběžný)
@@ -215,7 +215,7 @@ namespace NorreDex.Data.PřehráváníHlášení
                     }
                 }
                 seznam.Add(Hlášení.SKPríde);
-                seznam.AddRange(Hlášení.SKPřehrajNaKolej(this._vlak.PříjezdováKolej));
+                seznam.AddRange(SKPřehrajNaKolej(this._vlak.PříjezdováKolej));
             }
             return seznam;
         }
@@ -229,24 +229,24 @@ namespace NorreDex.Data.PřehráváníHlášení
             if (_jazyk == "CZ")
             {
                 seznam.Add(Hlášení.PozorZměnaNástupiště);
-                seznam.AddRange(Hlášení.PřehrajHlavičkuVlaku(this._vlak, true));
+                seznam.AddRange(PřehrajHlavičkuVlaku(this._vlak, true));
                 // For a departure the destination is read, while the arrival variant reads the
                 // station of origin.
                 seznam.Add(Hlášení.VeSměru);
                 seznam.Add("ST\\" + this._vlak.SkutečnáHodnotaCílovéStanice);
                 seznam.Add(Hlášení.OdjedeWAV);
-                seznam.AddRange(Hlášení.PřehrajZKoleje(this._vlak.OdjezdováKolej));
+                seznam.AddRange(PřehrajZKoleje(this._vlak.OdjezdováKolej));
             }
             if (_jazyk == "SK")
             {
                 seznam.Add(Hlášení.SKPozorZmenaNástupišťa);
-                seznam.AddRange(Hlášení.PřehrajHlavičkuVlaku(this._vlak, true));
+                seznam.AddRange(PřehrajHlavičkuVlaku(this._vlak, true));
                 seznam.Add(Hlášení.SKSmer);
                 seznam.Add("ST\\" + this._vlak.SkutečnáHodnotaCílovéStanice);
                 // The Slovak text says the train stands at the track, so it uses the "at track"
                 // phrasing rather than the "from track" one used in Czech.
                 seznam.Add(Hlášení.SKStojí);
-                seznam.AddRange(Hlášení.SKPřehrajNaKoleji(this._vlak.OdjezdováKolej));
+                seznam.AddRange(SKPřehrajNaKoleji(this._vlak.OdjezdováKolej));
             }
             return seznam;
         }
@@ -312,7 +312,7 @@ namespace NorreDex.Data.PřehráváníHlášení
                     // is also empty, "-" or "BUS".
                     kolejPřehrání = this._vlak.OdjezdováKolej;
                 }
-                seznam.AddRange(Hlášení.PřehrajNaKolej(kolejPřehrání));
+                seznam.AddRange(PřehrajNaKolej(kolejPřehrání));
             }
             if (_jazyk == "SK")
             {
@@ -326,7 +326,7 @@ namespace NorreDex.Data.PřehráváníHlášení
                 {
                     kolejPřehrání = this._vlak.OdjezdováKolej;
                 }
-                seznam.AddRange(Hlášení.SKPřehrajNaKolej(kolejPřehrání));
+                seznam.AddRange(SKPřehrajNaKolej(kolejPřehrání));
             }
             return seznam;
         }
@@ -351,7 +351,7 @@ namespace NorreDex.Data.PřehráváníHlášení
                 {
                     kolejPřehrání = this._vlak.OdjezdováKolej;
                 }
-                seznam.AddRange(Hlášení.PřehrajNaKolej(kolejPřehrání));
+                seznam.AddRange(PřehrajNaKolej(kolejPřehrání));
             }
             if (_jazyk == "SK")
             {
@@ -365,7 +365,7 @@ namespace NorreDex.Data.PřehráváníHlášení
                 {
                     kolejPřehrání = this._vlak.OdjezdováKolej;
                 }
-                seznam.AddRange(Hlášení.SKPřehrajNaKolej(kolejPřehrání));
+                seznam.AddRange(SKPřehrajNaKolej(kolejPřehrání));
             }
             return seznam;
         }
@@ -386,9 +386,9 @@ namespace NorreDex.Data.PřehráváníHlášení
                 seznam.Add("S\\poj");
                 // This header variant is used so the operator is not announced in the middle of
                 // the sentence.
-                seznam.AddRange(Hlášení.PřehrajHlavičkuVlakuBezDopravceUprostřed(this._vlak));
+                seznam.AddRange(PřehrajHlavičkuVlakuBezDopravceUprostřed(this._vlak));
                 seznam.Add(Hlášení.KterýOdjede);
-                seznam.AddRange(Hlášení.PřehrajZKoleje(this._vlak.OdjezdováKolej));
+                seznam.AddRange(PřehrajZKoleje(this._vlak.OdjezdováKolej));
             }
             if (_jazyk == "SK")
             {
@@ -396,9 +396,9 @@ namespace NorreDex.Data.PřehráváníHlášení
                 seznam.Add(Hlášení.SKSmer);
                 seznam.Add("ST\\" + this._vlak.SkutečnáHodnotaCílovéStanice);
                 seznam.Add("S\\poj");
-                seznam.AddRange(Hlášení.PřehrajHlavičkuVlakuBezDopravceUprostřed(this._vlak));
+                seznam.AddRange(PřehrajHlavičkuVlakuBezDopravceUprostřed(this._vlak));
                 seznam.Add(Hlášení.SKKtorýStojí);
-                seznam.AddRange(Hlášení.SKPřehrajNaKoleji(this._vlak.OdjezdováKolej));
+                seznam.AddRange(SKPřehrajNaKoleji(this._vlak.OdjezdováKolej));
             }
             return seznam;
         }

@@ -554,7 +554,7 @@ namespace NorreDex.Data.PřehráváníHlášení
                 {
                     /* Proforma, abychom zjistili, že vlak končí až o pár stanic dál: */
                     if (_vlak.VozyNaSpoj != null && _vlak.PříméVozy != null
-                        && _vlak.PříméVozy.Řazení == Vlak.ŘazeníPřímýchVozů.NIC)
+                        && _vlak.PříméVozy.Řazení == ČástVlaku.VeVlaku)
                     {
                         hlášení.Add(KterýDálePokračuje);
                         // The destination is wrapped in a one-element list because PřehrajŘadu
@@ -633,7 +633,7 @@ namespace NorreDex.Data.PřehráváníHlášení
                 {
                     /* Proforma, abychom zjistili, že vlak končí až o pár stanic dál: */
                     if (_vlak.VozyNaSpoj != null && _vlak.PříméVozy != null
-                        && _vlak.PříméVozy.Řazení == Vlak.ŘazeníPřímýchVozů.NIC)
+                        && _vlak.PříméVozy.Řazení == ČástVlaku.VeVlaku)
                     {
                         hlášení.Add(SKKtorýĎalejPokračujeSmer);
                         hlášení.AddRange(Hlášení.PřehrajŘadu(new List<string> { _vlak.VozyNaSpoj.CílováStanice }));

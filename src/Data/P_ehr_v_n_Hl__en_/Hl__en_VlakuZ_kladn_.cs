@@ -256,7 +256,7 @@ namespace NorreDex.Data.PřehráváníHlášení
             if (this.HlášenýVlak.ZískejRozsahMimořádnosti() == Vlak.RozsahMimořádnosti.NaOdjezdovéTrase && this.HlášenýVlak.Mimořádnost is Vlak.Zrušení)
             {
                 SeznamWAV.Add(VÚseku);
-                SeznamWAV.AddRange(this.PřehrajŘadu(new List<string> { ((Vlak.Zrušení)(this.HlášenýVlak.Mimořádnost)).ZeStanice, ((Vlak.Zrušení)(this.HlášenýVlak.Mimořádnost)).DoStanice }));
+                SeznamWAV.AddRange(PřehrajŘadu(new List<string> { ((Vlak.Zrušení)(this.HlášenýVlak.Mimořádnost)).ZeStanice, ((Vlak.Zrušení)(this.HlášenýVlak.Mimořádnost)).DoStanice }));
                 SeznamWAV.Add(VlakNejede);
                 PřehrajNáhradníPřeprava(SeznamWAV, (Vlak.Zrušení)this.HlášenýVlak.Mimořádnost);
                 SeznamWAV.Add(DěkujemeZaPochopení);
@@ -268,11 +268,11 @@ namespace NorreDex.Data.PřehráváníHlášení
                 if (this.HlášenýVlak.Mimořádnost is Vlak.Odklon)
                 {
                     SeznamWAV.Add(VlakJeVedenOdklonemMimoStanice);
-                    SeznamWAV.AddRange(this.PřehrajŘadu(this.HlášenýVlak.VyloučenéStanice));
+                    SeznamWAV.AddRange(PřehrajŘadu(this.HlášenýVlak.VyloučenéStanice));
                     if (((Vlak.Odklon)(this.HlášenýVlak.Mimořádnost)).OdklonováTrasa.Count != 0)
                     {
                         SeznamWAV.Add(AVeStanici);
-                        SeznamWAV.AddRange(this.PřehrajŘadu(((Vlak.Odklon)(this.HlášenýVlak.Mimořádnost)).OdklonováTrasa));
+                        SeznamWAV.AddRange(PřehrajŘadu(((Vlak.Odklon)(this.HlášenýVlak.Mimořádnost)).OdklonováTrasa));
                         SeznamWAV.Add(VlakMimořádněStaví);
                     }
                     // The Mimořádnost of _vlak and of HlášenýVlak are both cast to a diversion
@@ -288,7 +288,7 @@ namespace NorreDex.Data.PřehráváníHlášení
         private void PřehrajVÚsekuBudouCestujícíPřepraveni(List <string> SeznamWAV)
         {
             SeznamWAV.Add(VÚseku);
-            SeznamWAV.AddRange(this.PřehrajŘadu(new List<string> { ((Vlak.Výluka)(this.HlášenýVlak.Mimořádnost)).ZeStanice, ((Vlak.Výluka)(this.HlášenýVlak.Mimořádnost)).DoStanice }));
+            SeznamWAV.AddRange(PřehrajŘadu(new List<string> { ((Vlak.Výluka)(this.HlášenýVlak.Mimořádnost)).ZeStanice, ((Vlak.Výluka)(this.HlášenýVlak.Mimořádnost)).DoStanice }));
             SeznamWAV.Add("S\\bc");
             // Values not listed fall to the bus phrase, because default shares the bus case.
             switch (((Vlak.Výluka)(this.HlášenýVlak.Mimořádnost)).Forma)
@@ -314,7 +314,7 @@ namespace NorreDex.Data.PřehráváníHlášení
             SeznamWAV.Add(ŽeVÚseku);
             // The section runs from the current station to the end of the disruption, not from the
             // disruption's own starting station.
-            SeznamWAV.AddRange(this.PřehrajŘadu(new List<string> { _vlak.Stanice, this._vlak.Mimořádnost.DoStanice }));
+            SeznamWAV.AddRange(PřehrajŘadu(new List<string> { _vlak.Stanice, this._vlak.Mimořádnost.DoStanice }));
             SeznamWAV.Add("S\\bud");
             switch (((Vlak.Výluka)(this.HlášenýVlak.Mimořádnost)).Forma)
             {
@@ -393,9 +393,9 @@ namespace NorreDex.Data.PřehráváníHlášení
             {
                 SeznamWAV.Add("S\\pvds");
                 if (_vlak.VozyNaSpoj != null)
-                    SeznamWAV.AddRange(this.PřehrajŘadu(new List<string> { _vlak.VozyNaSpoj.CílováStanice }));
+                    SeznamWAV.AddRange(PřehrajŘadu(new List<string> { _vlak.VozyNaSpoj.CílováStanice }));
                 else
-                    SeznamWAV.AddRange(this.PřehrajŘadu(new List<string> { _vlak.PříméVozy.CílováStanice }));
+                    SeznamWAV.AddRange(PřehrajŘadu(new List<string> { _vlak.PříméVozy.CílováStanice }));
                 SeznamWAV.Add(this.SKPřehrajJsouŘazeny(_vlak.PříméVozy.Řazení));
             }
             return SeznamWAV;
@@ -432,11 +432,11 @@ namespace NorreDex.Data.PřehráváníHlášení
                     {
                         Vlak vlak2 = _vlak.VozyNaSpoj.VeStanici(_vlak.PříméVozy.DoStanice);
                         SeznamWAV.Add(SKPřehrajČástDálePokračuje(_vlak.PříméVozy.Řazení));
-                        SeznamWAV.AddRange(this.PřehrajŘadu(new List<string> { vlak2.CílováStanice }));
+                        SeznamWAV.AddRange(PřehrajŘadu(new List<string> { vlak2.CílováStanice }));
                         SeznamWAV.Add(SKAko);
                         SeznamWAV.AddRange(PřehrajHlavičkuVlakuBezDopravceUprostřed(vlak2));
                         SeznamWAV.Add("S\\po");
-                        SeznamWAV.AddRange(this.PřehrajČas(vlak2.PravidelnýOdjezd));
+                        SeznamWAV.AddRange(PřehrajČas(vlak2.PravidelnýOdjezd));
                     }
                     else if (_vlak.Stanice != _vlak.PříméVozy.DoStanice && this.DruhHlášení != DruhyHlášení.ZastavilOdjede)
                     {
@@ -444,9 +444,9 @@ namespace NorreDex.Data.PřehráváníHlášení
                         {
                             Vlak vlak2 = _vlak.VozyNaSpoj.VeStanici(_vlak.PříméVozy.DoStanice);
                             SeznamWAV.Add(SKZoStanice);
-                            SeznamWAV.AddRange(this.PřehrajŘadu(new List<string> { _vlak.PříméVozy.DoStanice }));
+                            SeznamWAV.AddRange(PřehrajŘadu(new List<string> { _vlak.PříméVozy.DoStanice }));
                             SeznamWAV.Add(SKPřehrajČástDálePokračuje(_vlak.PříméVozy.Řazení));
-                            SeznamWAV.AddRange(this.PřehrajŘadu(new List<string> { vlak2.CílováStanice }));
+                            SeznamWAV.AddRange(PřehrajŘadu(new List<string> { vlak2.CílováStanice }));
                             SeznamWAV.Add(SKAko);
                             SeznamWAV.AddRange(PřehrajHlavičkuVlakuBezDopravceUprostřed(vlak2));
                         }
@@ -472,13 +472,13 @@ namespace NorreDex.Data.PřehráváníHlášení
                 if (_vlak.ZastávkyNaZnamení.Count == 1)
                 {
                     SeznamWAV.Add("S\\vsti");
-                    SeznamWAV.AddRange(this.PřehrajŘadu(_vlak.ZastávkyNaZnamení));
+                    SeznamWAV.AddRange(PřehrajŘadu(_vlak.ZastávkyNaZnamení));
                     SeznamWAV.Add(SKVlakZastavujeIbaNaZnamenieAleboPožiadanie);
                 }
                 if (_vlak.ZastávkyNaZnamení.Count > 1)
                 {
                     SeznamWAV.Add(SKVStaniciach);
-                    SeznamWAV.AddRange(this.PřehrajŘadu(_vlak.ZastávkyNaZnamení));
+                    SeznamWAV.AddRange(PřehrajŘadu(_vlak.ZastávkyNaZnamení));
                     SeznamWAV.Add(SKVlakZastavujeIbaNaZnamenieAleboPožiadanie);
                 }
             }
@@ -487,13 +487,13 @@ namespace NorreDex.Data.PřehráváníHlášení
                 if (_vlak.ProjíždíStanice.Count == 1)
                 {
                     SeznamWAV.Add(SKStanicu);
-                    SeznamWAV.AddRange(this.PřehrajŘadu(_vlak.ProjíždíStanice));
+                    SeznamWAV.AddRange(PřehrajŘadu(_vlak.ProjíždíStanice));
                     SeznamWAV.Add(SKVlakPrecházdza);
                 }
                 if (_vlak.ProjíždíStanice.Count > 1)
                 {
                     SeznamWAV.Add(SKStanice);
-                    SeznamWAV.AddRange(this.PřehrajŘadu(_vlak.ProjíždíStanice));
+                    SeznamWAV.AddRange(PřehrajŘadu(_vlak.ProjíždíStanice));
                     SeznamWAV.Add(SKVlakPrecházdza);
                 }
             }
@@ -521,7 +521,7 @@ namespace NorreDex.Data.PřehráváníHlášení
             if (this.HlášenýVlak.ZískejRozsahMimořádnosti() == Vlak.RozsahMimořádnosti.NaOdjezdovéTrase && this.HlášenýVlak.Mimořádnost is Vlak.Zrušení)
             {
                 SeznamWAV.Add(SKVÚseku);
-                SeznamWAV.AddRange(this.PřehrajŘadu(new List<string> { ((Vlak.Zrušení)(this.HlášenýVlak.Mimořádnost)).ZeStanice, ((Vlak.Zrušení)(this.HlášenýVlak.Mimořádnost)).DoStanice }));
+                SeznamWAV.AddRange(PřehrajŘadu(new List<string> { ((Vlak.Zrušení)(this.HlášenýVlak.Mimořádnost)).ZeStanice, ((Vlak.Zrušení)(this.HlášenýVlak.Mimořádnost)).DoStanice }));
                 SeznamWAV.Add(SKVlakNejde);
                 SKPřehrajNáhradníPřeprava(SeznamWAV, (Vlak.Zrušení)this.HlášenýVlak.Mimořádnost);
                 SeznamWAV.Add(SKZaVzniknutéKomplikácieSaOspravedlňujeme);
@@ -534,11 +534,11 @@ namespace NorreDex.Data.PřehráváníHlášení
                     // the Slovak announcement. Only the replacement transport and the apology are
                     // Slovak.
                     SeznamWAV.Add(VlakJeVedenOdklonemMimoStanice);
-                    SeznamWAV.AddRange(this.PřehrajŘadu(this.HlášenýVlak.VyloučenéStanice));
+                    SeznamWAV.AddRange(PřehrajŘadu(this.HlášenýVlak.VyloučenéStanice));
                     if (((Vlak.Odklon)(this.HlášenýVlak.Mimořádnost)).OdklonováTrasa.Count != 0)
                     {
                         SeznamWAV.Add(AVeStanici);
-                        SeznamWAV.AddRange(this.PřehrajŘadu(((Vlak.Odklon)(this.HlášenýVlak.Mimořádnost)).OdklonováTrasa));
+                        SeznamWAV.AddRange(PřehrajŘadu(((Vlak.Odklon)(this.HlášenýVlak.Mimořádnost)).OdklonováTrasa));
                         SeznamWAV.Add(VlakMimořádněStaví);
                     }
                     SKPřehrajNáhradníPřeprava(SeznamWAV, (Vlak.Odklon)this._vlak.Mimořádnost);
@@ -551,7 +551,7 @@ namespace NorreDex.Data.PřehráváníHlášení
         private void SKPřehrajVÚsekuBudouCestujícíPřepraveni(List<string> SeznamWAV)
         {
             SeznamWAV.Add(SKVÚseku);
-            SeznamWAV.AddRange(this.PřehrajŘadu(new List<string> { ((Vlak.Výluka)(this.HlášenýVlak.Mimořádnost)).ZeStanice, ((Vlak.Výluka)(this.HlášenýVlak.Mimořádnost)).DoStanice }));
+            SeznamWAV.AddRange(PřehrajŘadu(new List<string> { ((Vlak.Výluka)(this.HlášenýVlak.Mimořádnost)).ZeStanice, ((Vlak.Výluka)(this.HlášenýVlak.Mimořádnost)).DoStanice }));
             SeznamWAV.Add("S\\bc");
             switch (((Vlak.Výluka)(this.HlášenýVlak.Mimořádnost)).Forma)
             {
@@ -572,7 +572,7 @@ namespace NorreDex.Data.PřehráváníHlášení
         private void SKPřehrajŽeVÚsekuBudouPřepraveni(List<string> SeznamWAV)
         {
             SeznamWAV.Add(SKŽeVÚseku);
-            SeznamWAV.AddRange(this.PřehrajŘadu(new List<string> { _vlak.Stanice, this._vlak.Mimořádnost.DoStanice }));
+            SeznamWAV.AddRange(PřehrajŘadu(new List<string> { _vlak.Stanice, this._vlak.Mimořádnost.DoStanice }));
             SeznamWAV.Add("S\\bud");
             switch (((Vlak.Výluka)(this.HlášenýVlak.Mimořádnost)).Forma)
             {
