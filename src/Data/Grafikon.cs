@@ -92,7 +92,7 @@ namespace NorreDex.Data
 
         public static Grafikon ZeSouboru(String cesta)
         {
-            if (File.Exists(cesta))
+            if (File.Exists(cesta.Replace('\\', Path.DirectorySeparatorChar)))
             {
                 FileStream serStrm = new FileStream(cesta, FileMode.Open);
                 if (cesta.EndsWith(".gfk2"))

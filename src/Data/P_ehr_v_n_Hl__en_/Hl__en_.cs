@@ -1570,6 +1570,7 @@ namespace NorreDex.Data.PřehráváníHlášení
                     {
                         konfigurace = "WAV_" + _jazyk + "\\" + konfigurace + ".wav";
                     }
+                    konfigurace = konfigurace.Replace('\\', Path.DirectorySeparatorChar);
                     if (File.Exists(konfigurace))
                     {
                         int extra = 10;
