@@ -23,6 +23,7 @@ namespace NorreDex.Data.SprávaTabulí {
             this.Tabule = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Název = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Popis = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.button1 = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.TabulkaZapojení)).BeginInit();
             this.SuspendLayout();
             // 
@@ -149,12 +150,26 @@ namespace NorreDex.Data.SprávaTabulí {
             this.Popis.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.Popis.ToolTipText = "Popis, umístění tabule";
             // 
+            // button1
+            // 
+            this.button1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.button1.Location = new System.Drawing.Point(0, 431);
+            this.button1.Name = "button1";
+            this.button1.Size = new System.Drawing.Size(734, 30);
+            this.button1.TabIndex = 202;
+            this.button1.Text = "OK";
+            this.button1.UseVisualStyleBackColor = true;
+            this.button1.Click += new System.EventHandler(this.button1_Click);
+            // 
             // ZapojeníTabulí
             // 
+            this.AcceptButton = this.button1;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.CancelButton = this.button1;
             this.ClientSize = new System.Drawing.Size(734, 461);
             this.Controls.Add(this.TabulkaZapojení);
+            this.Controls.Add(this.button1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -176,5 +191,6 @@ namespace NorreDex.Data.SprávaTabulí {
         private System.Windows.Forms.DataGridViewTextBoxColumn Tabule;
         private System.Windows.Forms.DataGridViewTextBoxColumn Název;
         private System.Windows.Forms.DataGridViewTextBoxColumn Popis;
+        private System.Windows.Forms.Button button1;
     }
 }

@@ -15,6 +15,7 @@ namespace NorreDex.Data.SprávaTabulí {
             Tabule            .HeaderText = Jazyk.Slovo("ZapojeniTabuli_tabule");
             Název            .HeaderText = Jazyk.Slovo("ZapojeniTabuli_nazev");
             Popis             .HeaderText = Jazyk.Slovo("ZapojeniTabuli_popis");
+            button1.Text = Jazyk.Slovo("ZapojeniTabuli_ok");
 
             _simulace = simulace;
             // Needs _simulace set first, since the listing reads it.

@@ -73,7 +73,7 @@ namespace NorreDex.Data.SprávaTabulí.OknaTabulí
             this.Controls.Add(this.Stanice);
             this.Controls.Add(this.popisekTabule);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
-            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Icon = System.Drawing.SystemIcons.Application;
             this.MaximizeBox = false;
             this.MinimumSize = new System.Drawing.Size(1364, 700);
             this.Name = "Monitor5";
