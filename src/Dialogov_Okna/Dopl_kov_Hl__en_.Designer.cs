@@ -15,7 +15,6 @@ namespace NorreDex.DialogováOkna
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DoplňkováHlášení));
             this.VýběrHlášení = new System.Windows.Forms.ComboBox();
             this.Hlásit = new System.Windows.Forms.Button();
             this.tabControl1 = new System.Windows.Forms.TabControl();
@@ -35,7 +34,9 @@ namespace NorreDex.DialogováOkna
             // 
             // VýběrHlášení
             // 
-            resources.ApplyResources(this.VýběrHlášení, "VýběrHlášení");
+            this.VýběrHlášení.Location = new System.Drawing.Point(6, 25);
+            this.VýběrHlášení.Size = new System.Drawing.Size(356, 21);
+            this.VýběrHlášení.TabIndex = 1;
             this.VýběrHlášení.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.VýběrHlášení.FormattingEnabled = true;
             this.VýběrHlášení.Name = "VýběrHlášení";
@@ -43,14 +44,19 @@ namespace NorreDex.DialogováOkna
             // 
             // Hlásit
             // 
-            resources.ApplyResources(this.Hlásit, "Hlásit");
+            this.Hlásit.Location = new System.Drawing.Point(232, 294);
+            this.Hlásit.Size = new System.Drawing.Size(75, 23);
+            this.Hlásit.TabIndex = 1;
+            this.Hlásit.Text = "&Hlásit";
             this.Hlásit.Name = "Hlásit";
             this.Hlásit.UseVisualStyleBackColor = true;
             this.Hlásit.Click += new System.EventHandler(this.button1_Click);
             // 
             // tabControl1
             // 
-            resources.ApplyResources(this.tabControl1, "tabControl1");
+            this.tabControl1.Location = new System.Drawing.Point(12, 12);
+            this.tabControl1.Size = new System.Drawing.Size(376, 270);
+            this.tabControl1.TabIndex = 0;
             this.tabControl1.Controls.Add(this.tabPage1);
             this.tabControl1.Controls.Add(this.tabPage2);
             this.tabControl1.Controls.Add(this.tabPage3);
@@ -62,25 +68,39 @@ namespace NorreDex.DialogováOkna
             this.tabPage1.Controls.Add(this.PřepisHlášení);
             this.tabPage1.Controls.Add(this.label1);
             this.tabPage1.Controls.Add(this.VýběrHlášení);
-            resources.ApplyResources(this.tabPage1, "tabPage1");
+            this.tabPage1.Location = new System.Drawing.Point(4, 22);
+            this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage1.Size = new System.Drawing.Size(368, 244);
+            this.tabPage1.TabIndex = 0;
+            this.tabPage1.Text = "Hlášení";
             this.tabPage1.Name = "tabPage1";
             this.tabPage1.UseVisualStyleBackColor = true;
             // 
             // label1
             // 
-            resources.ApplyResources(this.label1, "label1");
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(6, 9);
+            this.label1.Size = new System.Drawing.Size(80, 13);
+            this.label1.TabIndex = 0;
+            this.label1.Text = "Název hlášení:";
             this.label1.Name = "label1";
             // 
             // tabPage2
             // 
             this.tabPage2.Controls.Add(this.Stanice);
-            resources.ApplyResources(this.tabPage2, "tabPage2");
+            this.tabPage2.Location = new System.Drawing.Point(4, 22);
+            this.tabPage2.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage2.Size = new System.Drawing.Size(368, 244);
+            this.tabPage2.TabIndex = 1;
+            this.tabPage2.Text = "Stanice";
             this.tabPage2.Name = "tabPage2";
             this.tabPage2.UseVisualStyleBackColor = true;
             // 
             // Stanice
             // 
-            resources.ApplyResources(this.Stanice, "Stanice");
+            this.Stanice.Location = new System.Drawing.Point(6, 6);
+            this.Stanice.Size = new System.Drawing.Size(356, 229);
+            this.Stanice.TabIndex = 0;
             this.Stanice.CheckOnClick = true;
             this.Stanice.FormattingEnabled = true;
             this.Stanice.Name = "Stanice";
@@ -88,39 +108,54 @@ namespace NorreDex.DialogováOkna
             // tabPage3
             // 
             this.tabPage3.Controls.Add(this.VybranéJazykyHlášení);
-            resources.ApplyResources(this.tabPage3, "tabPage3");
+            this.tabPage3.Location = new System.Drawing.Point(4, 22);
+            this.tabPage3.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage3.Size = new System.Drawing.Size(368, 244);
+            this.tabPage3.TabIndex = 2;
+            this.tabPage3.Text = "Jazyky";
             this.tabPage3.Name = "tabPage3";
             this.tabPage3.UseVisualStyleBackColor = true;
             // 
             // VybranéJazykyHlášení
             // 
-            resources.ApplyResources(this.VybranéJazykyHlášení, "VybranéJazykyHlášení");
+            this.VybranéJazykyHlášení.Location = new System.Drawing.Point(6, 6);
+            this.VybranéJazykyHlášení.Size = new System.Drawing.Size(356, 229);
+            this.VybranéJazykyHlášení.TabIndex = 0;
             this.VybranéJazykyHlášení.CheckOnClick = true;
             this.VybranéJazykyHlášení.FormattingEnabled = true;
             this.VybranéJazykyHlášení.Items.AddRange(new object[] {
-            resources.GetString("VybranéJazykyHlášení.Items"),
-            resources.GetString("VybranéJazykyHlášení.Items1"),
-            resources.GetString("VybranéJazykyHlášení.Items2"),
-            resources.GetString("VybranéJazykyHlášení.Items3")});
+            "Čeština",
+            "Slovenština",
+            "Angličtina",
+            "Němčina"});
             this.VybranéJazykyHlášení.Name = "VybranéJazykyHlášení";
             this.VybranéJazykyHlášení.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.VybranéJazykyHlášení_ItemCheck);
             // 
             // Zrušit
             // 
-            resources.ApplyResources(this.Zrušit, "Zrušit");
+            this.Zrušit.Location = new System.Drawing.Point(313, 294);
+            this.Zrušit.Size = new System.Drawing.Size(75, 23);
+            this.Zrušit.TabIndex = 2;
+            this.Zrušit.Text = "&Storno";
             this.Zrušit.Name = "Zrušit";
             this.Zrušit.UseVisualStyleBackColor = true;
             this.Zrušit.Click += new System.EventHandler(this.button2_Click);
             // 
             // PřepisHlášení
             // 
-            resources.ApplyResources(this.PřepisHlášení, "PřepisHlášení");
+            this.PřepisHlášení.Location = new System.Drawing.Point(6, 52);
+            this.PřepisHlášení.Size = new System.Drawing.Size(356, 186);
+            this.PřepisHlášení.TabIndex = 2;
+            this.PřepisHlášení.Text = "";
             this.PřepisHlášení.Name = "PřepisHlášení";
             this.PřepisHlášení.ReadOnly = true;
             // 
             // DoplňkováHlášení
             // 
-            resources.ApplyResources(this, "$this");
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.ClientSize = new System.Drawing.Size(400, 329);
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Doplňková hlášení";
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.Zrušit);
             this.Controls.Add(this.tabControl1);
