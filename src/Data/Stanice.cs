@@ -518,7 +518,7 @@ namespace NorreDex.Data
 
         /// <summary>
         /// Posune frontu hlášení, zařadí hlášení vlaků, jejichž čas (s předstihem podle nastavení
-        /// stanice) nastal, označí zmeškaná a k odbavení čekající hlášení a provede automatické
+        /// stanice) nastal (hlášení Zastavil a Nastupujte jsou v DEMO verzi nedostupná), označí zmeškaná a k odbavení čekající hlášení a provede automatické
         /// akce tabulí (vypsání koleje, blikání, smazání). Vrací změněné příznaky.
         /// </summary>
         public ZměnaPříznakuEventArgs ZkontrolujAutomatickáHlášení(DateTime teď, string jazyk)
@@ -540,12 +540,9 @@ namespace NorreDex.Data
                     {
                         Zkontroluj(ref v.OdbVjíždí, PříznakOdbavení.Vjíždí, DruhyHlášení.Vjíždí, v, příjezd.AddSeconds(_informace.PředstihHlášeníVjíždí), příjezd.AddMinutes(2), teď, jazyk, změny);
                     }
-                    DateTime konecZastavil = v.Typ == Vlak.TypVlaku.Končící ? příjezd.AddMinutes(10) : odjezd;
-                    Zkontroluj(ref v.OdbZastavil, PříznakOdbavení.Zastavil, DruhyHlášení.Zastavil, v, příjezd.AddSeconds(_informace.PředstihHlášeníZastavil), konecZastavil, teď, jazyk, změny);
                 }
                 if (v.Typ != Vlak.TypVlaku.Končící)
                 {
-                    Zkontroluj(ref v.OdbNastupujte, PříznakOdbavení.Nástup, DruhyHlášení.Nastupujte, v, odjezd.AddSeconds(_informace.PředstihHlášeníNastupujte), odjezd, teď, jazyk, změny);
                     Zkontroluj(ref v.OdbOdjede, PříznakOdbavení.Odjede, DruhyHlášení.Odjede, v, odjezd.AddSeconds(_informace.PředstihHlášeníOdjede), odjezd, teď, jazyk, změny);
                 }
                 if (PomocnéMetody.ZaokrouhliZpožděníHlášení(v.ZpožděníPříjezd) != 0 || PomocnéMetody.ZaokrouhliZpožděníHlášení(v.ZpožděníOdjezd) != 0)

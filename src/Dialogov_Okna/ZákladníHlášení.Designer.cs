@@ -62,6 +62,7 @@ namespace NorreDex.DialogováOkna
             this.OK.TabIndex = 3;
             this.OK.Text = "&OK";
             this.OK.UseVisualStyleBackColor = true;
+            this.OK.Click += new System.EventHandler(this.OK_Click);
             // 
             // Zrušit
             // 

@@ -23,6 +23,13 @@ namespace NorreDex.DialogováOkna
             DruhyHlášení.OdsunutíVlaku, DruhyHlášení.SHPřípoj, DruhyHlášení.JakoPrvníPojede, DruhyHlášení.ZměnaNástP, DruhyHlášení.ZměnaNástO,
             DruhyHlášení.SHPolicie, DruhyHlášení.SHZáchrannáSlužba };
 
+        /// <summary>
+        /// Hlášení, jejichž akce hlavního okna jsou v DEMO verzi nedostupné.
+        /// </summary>
+        private static readonly DruhyHlášení[] druhyDEMO = { DruhyHlášení.Zastavil, DruhyHlášení.ZastavilOdjede, DruhyHlášení.Nastupujte,
+            DruhyHlášení.PřestupujteOdjede, DruhyHlášení.UrychleněPřestupujte, DruhyHlášení.UrychleněPřestupujteOdjede, DruhyHlášení.NejbližšíSpoj,
+            DruhyHlášení.PosunVlaku, DruhyHlášení.NenastupujteDoVlaku, DruhyHlášení.OdsunutíVlaku };
+
         private Vlak vlakVstup;
         private Simulace simulaceVstup;
 
@@ -57,6 +64,10 @@ namespace NorreDex.DialogováOkna
                 {
                     if (HlášeníComboBox.SelectedItem as string == Jazyk.Slovo(klíče[i]))
                     {
+                        if (Array.IndexOf(druhyDEMO, druhy[i]) != -1)
+                        {
+                            yield break;
+                        }
                         yield return Vytvoř(druhy[i], kultura, true);
                         foreach (string jazyk in vlakVstup.Jazyky)
                         {
@@ -79,6 +90,16 @@ namespace NorreDex.DialogováOkna
             }
             Stanice stanice = simulaceVstup.StaniceNázev(vlakVstup.Stanice);
             return new HlášeníVlakuZákladní(druh, vlakVstup, stanice.ZískejStaniceZeSměru(druh, vlakVstup), stanice.ZískejStaniceVeSměru(druh, vlakVstup), jazyk, defaultníJazyk);
+        }
+
+        private void OK_Click(object sender, EventArgs e)
+        {
+            List<Hlášení> hlášení = new List<Hlášení>(VytvořenáHlášení);
+            if (hlášení.Count == 0)
+            {
+                new NefungujevDEMO().ShowDialog();
+                DialogResult = DialogResult.None;
+            }
         }
 
         private void HlášeníComboBox_SelectedIndexChanged(object sender, EventArgs e)
