@@ -218,6 +218,10 @@ namespace NorreDex.DialogováOkna {
                                                               dialog.FiltrZrušení, dialog.ZrušeníPoznámkaTabule.Checked, dialog.ZrušeníDoplňkovýŘádek.Checked, infŘádek);
                         _simulace.NastavZrušeníOblast((Data.ZrušeníOblasti)mimořádnost);
                     }
+                    if (dialog.Druh == MimořádnostStanice.DruhyMimořádnosti.Odklon) {
+                        mimořádnost = dialog.Odklon;
+                        _simulace.NastavOdklonOblast(dialog.Odklon);
+                    }
                     // výpočet stavu mimořádnosti
                     stav = Jazyk.Slovo("PrehMim_ukoncen");
                     if (mimořádnost.ČasUkončení >= _simulace.Teď) {
@@ -229,19 +233,19 @@ namespace NorreDex.DialogováOkna {
                     }
                     // vložení řádku mimořádnosti do tabulky
                     if (mimořádnost is Data.VýlukaOblasti)
-                        Tabulka.Rows.Add(
+                        Tabulka.Rows.Insert(_simulace.Mimořádnosti.Count - 1,
                               mimořádnost.Kód, Jazyk.Slovo("PrehMim_vyluka"), "-", 
                               ((Data.VýlukaOblasti)mimořádnost).Výluka.ZeStanice, 
                               ((Data.VýlukaOblasti)mimořádnost).Výluka.DoStanice, 
                               mimořádnost.ČasZahájení.Date.ToShortDateString() + " " + mimořádnost.ČasZahájení.ToShortTimeString(), 
                               mimořádnost.ČasUkončení.Date.ToShortDateString() + " " + mimořádnost.ČasUkončení.ToShortTimeString(), stav);
                     if (mimořádnost is Data.ZrušeníOblasti)
-                        Tabulka.Rows.Add(
+                        Tabulka.Rows.Insert(_simulace.Mimořádnosti.Count - 1,
                               mimořádnost.Kód, Jazyk.Slovo("PrehMim_zrus"), "-", "", "",
                               mimořádnost.ČasZahájení.Date.ToShortDateString() + " " + mimořádnost.ČasZahájení.ToShortTimeString(),
                               mimořádnost.ČasUkončení.Date.ToShortDateString() + " " + mimořádnost.ČasUkončení.ToShortTimeString(), stav);
                     if (mimořádnost is Data.OdklonOblasti)
-                        Tabulka.Rows.Add(
+                        Tabulka.Rows.Insert(_simulace.Mimořádnosti.Count - 1,
                               mimořádnost.Kód, Jazyk.Slovo("PrehMim_odklon"), "-", "", "",
                               mimořádnost.ČasZahájení.Date.ToShortDateString() + " " + mimořádnost.ČasZahájení.ToShortTimeString(),
                               mimořádnost.ČasUkončení.Date.ToShortDateString() + " " + mimořádnost.ČasUkončení.ToShortTimeString(), stav);
