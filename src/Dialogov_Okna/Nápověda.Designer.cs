@@ -33,7 +33,7 @@ namespace NorreDex.DialogováOkna
             this.TextNápovědy.ReadOnly = true;
             this.TextNápovědy.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.TextNápovědy.Size = new System.Drawing.Size(496, 380);
-            this.TextNápovědy.TabIndex = 0;
+            this.TextNápovědy.TabIndex = 1;
             // 
             // Zavřít
             // 
@@ -41,7 +41,7 @@ namespace NorreDex.DialogováOkna
             this.Zavřít.Location = new System.Drawing.Point(433, 398);
             this.Zavřít.Name = "Zavřít";
             this.Zavřít.Size = new System.Drawing.Size(75, 23);
-            this.Zavřít.TabIndex = 1;
+            this.Zavřít.TabIndex = 0;
             this.Zavřít.Text = "&Zavřít";
             this.Zavřít.UseVisualStyleBackColor = true;
             this.Zavřít.Click += new System.EventHandler(this.Zavřít_Click);
