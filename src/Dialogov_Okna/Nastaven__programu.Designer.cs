@@ -325,10 +325,10 @@ namespace NorreDex.DialogováOkna
             // 
             // Záložky
             // 
-            this.Záložky.Controls.Add(this.tabPage4);
-            this.Záložky.Controls.Add(this.tabPage3);
-            this.Záložky.Controls.Add(this.tabPage2);
             this.Záložky.Controls.Add(this.tabPage1);
+            this.Záložky.Controls.Add(this.tabPage2);
+            this.Záložky.Controls.Add(this.tabPage3);
+            this.Záložky.Controls.Add(this.tabPage4);
             this.Záložky.Location = new System.Drawing.Point(12, 12);
             this.Záložky.Name = "Záložky";
             this.Záložky.SelectedIndex = 3;
@@ -1266,9 +1266,9 @@ namespace NorreDex.DialogováOkna
             this.ZeSměruPřijede.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ZeSměruPřijede.FormattingEnabled = true;
             this.ZeSměruPřijede.Items.AddRange(new object[] { NorreDex.Jazyk.Slovo("Mozn_podrKoncova"), NorreDex.Jazyk.Slovo("Mozn_podrVybrane"), NorreDex.Jazyk.Slovo("Mozn_podrVsechny") });
-            this.ZeSměruPřijede.Location = new System.Drawing.Point(160, 19);
+            this.ZeSměruPřijede.Location = new System.Drawing.Point(150, 19);
             this.ZeSměruPřijede.Name = "ZeSměruPřijede";
-            this.ZeSměruPřijede.Size = new System.Drawing.Size(110, 21);
+            this.ZeSměruPřijede.Size = new System.Drawing.Size(122, 21);
             this.ZeSměruPřijede.TabIndex = 1;
             // 
             // label16
@@ -1285,9 +1285,9 @@ namespace NorreDex.DialogováOkna
             this.ZeSměruZastavil.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ZeSměruZastavil.FormattingEnabled = true;
             this.ZeSměruZastavil.Items.AddRange(new object[] { NorreDex.Jazyk.Slovo("Mozn_podrKoncova"), NorreDex.Jazyk.Slovo("Mozn_podrVybrane"), NorreDex.Jazyk.Slovo("Mozn_podrVsechny") });
-            this.ZeSměruZastavil.Location = new System.Drawing.Point(160, 45);
+            this.ZeSměruZastavil.Location = new System.Drawing.Point(150, 45);
             this.ZeSměruZastavil.Name = "ZeSměruZastavil";
-            this.ZeSměruZastavil.Size = new System.Drawing.Size(110, 21);
+            this.ZeSměruZastavil.Size = new System.Drawing.Size(122, 21);
             this.ZeSměruZastavil.TabIndex = 3;
             // 
             // label17
@@ -1304,9 +1304,9 @@ namespace NorreDex.DialogováOkna
             this.ZeSměruZastavilOdjede.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ZeSměruZastavilOdjede.FormattingEnabled = true;
             this.ZeSměruZastavilOdjede.Items.AddRange(new object[] { NorreDex.Jazyk.Slovo("Mozn_podrKoncova"), NorreDex.Jazyk.Slovo("Mozn_podrVybrane"), NorreDex.Jazyk.Slovo("Mozn_podrVsechny") });
-            this.ZeSměruZastavilOdjede.Location = new System.Drawing.Point(160, 71);
+            this.ZeSměruZastavilOdjede.Location = new System.Drawing.Point(150, 71);
             this.ZeSměruZastavilOdjede.Name = "ZeSměruZastavilOdjede";
-            this.ZeSměruZastavilOdjede.Size = new System.Drawing.Size(110, 21);
+            this.ZeSměruZastavilOdjede.Size = new System.Drawing.Size(122, 21);
             this.ZeSměruZastavilOdjede.TabIndex = 5;
             // 
             // label18
@@ -1323,9 +1323,9 @@ namespace NorreDex.DialogováOkna
             this.ZeSměruZpoždění.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ZeSměruZpoždění.FormattingEnabled = true;
             this.ZeSměruZpoždění.Items.AddRange(new object[] { NorreDex.Jazyk.Slovo("Mozn_podrKoncova"), NorreDex.Jazyk.Slovo("Mozn_podrVybrane"), NorreDex.Jazyk.Slovo("Mozn_podrVsechny") });
-            this.ZeSměruZpoždění.Location = new System.Drawing.Point(160, 97);
+            this.ZeSměruZpoždění.Location = new System.Drawing.Point(150, 97);
             this.ZeSměruZpoždění.Name = "ZeSměruZpoždění";
-            this.ZeSměruZpoždění.Size = new System.Drawing.Size(110, 21);
+            this.ZeSměruZpoždění.Size = new System.Drawing.Size(122, 21);
             this.ZeSměruZpoždění.TabIndex = 7;
             // 
             // label19
@@ -1342,9 +1342,9 @@ namespace NorreDex.DialogováOkna
             this.VeSměruPřijede.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.VeSměruPřijede.FormattingEnabled = true;
             this.VeSměruPřijede.Items.AddRange(new object[] { NorreDex.Jazyk.Slovo("Mozn_podrKoncova"), NorreDex.Jazyk.Slovo("Mozn_podrVybrane"), NorreDex.Jazyk.Slovo("Mozn_podrVsechny") });
-            this.VeSměruPřijede.Location = new System.Drawing.Point(160, 123);
+            this.VeSměruPřijede.Location = new System.Drawing.Point(150, 123);
             this.VeSměruPřijede.Name = "VeSměruPřijede";
-            this.VeSměruPřijede.Size = new System.Drawing.Size(110, 21);
+            this.VeSměruPřijede.Size = new System.Drawing.Size(122, 21);
             this.VeSměruPřijede.TabIndex = 9;
             // 
             // label20
@@ -1361,9 +1361,9 @@ namespace NorreDex.DialogováOkna
             this.VeSměruZastavil.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.VeSměruZastavil.FormattingEnabled = true;
             this.VeSměruZastavil.Items.AddRange(new object[] { NorreDex.Jazyk.Slovo("Mozn_podrKoncova"), NorreDex.Jazyk.Slovo("Mozn_podrVybrane"), NorreDex.Jazyk.Slovo("Mozn_podrVsechny") });
-            this.VeSměruZastavil.Location = new System.Drawing.Point(160, 149);
+            this.VeSměruZastavil.Location = new System.Drawing.Point(150, 149);
             this.VeSměruZastavil.Name = "VeSměruZastavil";
-            this.VeSměruZastavil.Size = new System.Drawing.Size(110, 21);
+            this.VeSměruZastavil.Size = new System.Drawing.Size(122, 21);
             this.VeSměruZastavil.TabIndex = 11;
             // 
             // label21
@@ -1380,9 +1380,9 @@ namespace NorreDex.DialogováOkna
             this.VeSměruZastavilOdjede.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.VeSměruZastavilOdjede.FormattingEnabled = true;
             this.VeSměruZastavilOdjede.Items.AddRange(new object[] { NorreDex.Jazyk.Slovo("Mozn_podrKoncova"), NorreDex.Jazyk.Slovo("Mozn_podrVybrane"), NorreDex.Jazyk.Slovo("Mozn_podrVsechny") });
-            this.VeSměruZastavilOdjede.Location = new System.Drawing.Point(160, 175);
+            this.VeSměruZastavilOdjede.Location = new System.Drawing.Point(150, 175);
             this.VeSměruZastavilOdjede.Name = "VeSměruZastavilOdjede";
-            this.VeSměruZastavilOdjede.Size = new System.Drawing.Size(110, 21);
+            this.VeSměruZastavilOdjede.Size = new System.Drawing.Size(122, 21);
             this.VeSměruZastavilOdjede.TabIndex = 13;
             // 
             // label22
@@ -1399,9 +1399,9 @@ namespace NorreDex.DialogováOkna
             this.VeSměruZpoždění.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.VeSměruZpoždění.FormattingEnabled = true;
             this.VeSměruZpoždění.Items.AddRange(new object[] { NorreDex.Jazyk.Slovo("Mozn_podrKoncova"), NorreDex.Jazyk.Slovo("Mozn_podrVybrane"), NorreDex.Jazyk.Slovo("Mozn_podrVsechny") });
-            this.VeSměruZpoždění.Location = new System.Drawing.Point(160, 201);
+            this.VeSměruZpoždění.Location = new System.Drawing.Point(150, 201);
             this.VeSměruZpoždění.Name = "VeSměruZpoždění";
-            this.VeSměruZpoždění.Size = new System.Drawing.Size(110, 21);
+            this.VeSměruZpoždění.Size = new System.Drawing.Size(122, 21);
             this.VeSměruZpoždění.TabIndex = 15;
             // 
             // label23
@@ -1418,9 +1418,9 @@ namespace NorreDex.DialogováOkna
             this.VeSměruNastupujte.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.VeSměruNastupujte.FormattingEnabled = true;
             this.VeSměruNastupujte.Items.AddRange(new object[] { NorreDex.Jazyk.Slovo("Mozn_podrKoncova"), NorreDex.Jazyk.Slovo("Mozn_podrVybrane"), NorreDex.Jazyk.Slovo("Mozn_podrVsechny") });
-            this.VeSměruNastupujte.Location = new System.Drawing.Point(160, 227);
+            this.VeSměruNastupujte.Location = new System.Drawing.Point(150, 227);
             this.VeSměruNastupujte.Name = "VeSměruNastupujte";
-            this.VeSměruNastupujte.Size = new System.Drawing.Size(110, 21);
+            this.VeSměruNastupujte.Size = new System.Drawing.Size(122, 21);
             this.VeSměruNastupujte.TabIndex = 17;
             // 
             // label24
@@ -1437,9 +1437,9 @@ namespace NorreDex.DialogováOkna
             this.VeSměruOdjede.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.VeSměruOdjede.FormattingEnabled = true;
             this.VeSměruOdjede.Items.AddRange(new object[] { NorreDex.Jazyk.Slovo("Mozn_podrKoncova"), NorreDex.Jazyk.Slovo("Mozn_podrVybrane"), NorreDex.Jazyk.Slovo("Mozn_podrVsechny") });
-            this.VeSměruOdjede.Location = new System.Drawing.Point(160, 253);
+            this.VeSměruOdjede.Location = new System.Drawing.Point(150, 253);
             this.VeSměruOdjede.Name = "VeSměruOdjede";
-            this.VeSměruOdjede.Size = new System.Drawing.Size(110, 21);
+            this.VeSměruOdjede.Size = new System.Drawing.Size(122, 21);
             this.VeSměruOdjede.TabIndex = 19;
             // 
             // label25
@@ -1456,9 +1456,9 @@ namespace NorreDex.DialogováOkna
             this.VeSměruPřistavení.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.VeSměruPřistavení.FormattingEnabled = true;
             this.VeSměruPřistavení.Items.AddRange(new object[] { NorreDex.Jazyk.Slovo("Mozn_podrKoncova"), NorreDex.Jazyk.Slovo("Mozn_podrVybrane"), NorreDex.Jazyk.Slovo("Mozn_podrVsechny") });
-            this.VeSměruPřistavení.Location = new System.Drawing.Point(160, 279);
+            this.VeSměruPřistavení.Location = new System.Drawing.Point(150, 279);
             this.VeSměruPřistavení.Name = "VeSměruPřistavení";
-            this.VeSměruPřistavení.Size = new System.Drawing.Size(110, 21);
+            this.VeSměruPřistavení.Size = new System.Drawing.Size(122, 21);
             this.VeSměruPřistavení.TabIndex = 21;
             // 
             // label26
@@ -1475,9 +1475,9 @@ namespace NorreDex.DialogováOkna
             this.VeSměruPřestup.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.VeSměruPřestup.FormattingEnabled = true;
             this.VeSměruPřestup.Items.AddRange(new object[] { NorreDex.Jazyk.Slovo("Mozn_podrKoncova"), NorreDex.Jazyk.Slovo("Mozn_podrVybrane"), NorreDex.Jazyk.Slovo("Mozn_podrVsechny") });
-            this.VeSměruPřestup.Location = new System.Drawing.Point(160, 305);
+            this.VeSměruPřestup.Location = new System.Drawing.Point(150, 305);
             this.VeSměruPřestup.Name = "VeSměruPřestup";
-            this.VeSměruPřestup.Size = new System.Drawing.Size(110, 21);
+            this.VeSměruPřestup.Size = new System.Drawing.Size(122, 21);
             this.VeSměruPřestup.TabIndex = 23;
             // 
             // groupBox9
@@ -1627,7 +1627,7 @@ namespace NorreDex.DialogováOkna
             this.KlasickýVzhled.AutoSize = true;
             this.KlasickýVzhled.Location = new System.Drawing.Point(6, 85);
             this.KlasickýVzhled.Name = "KlasickýVzhled";
-            this.KlasickýVzhled.Size = new System.Drawing.Size(294, 17);
+            this.KlasickýVzhled.Size = new System.Drawing.Size(363, 17);
             this.KlasickýVzhled.TabIndex = 3;
             this.KlasickýVzhled.Text = NorreDex.Jazyk.Slovo("Mozn_KlasickyVzhled");
             this.KlasickýVzhled.UseVisualStyleBackColor = true;
