@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using NorreDex.Data;
 using System.Collections.Generic;
 using NorreDex.DialogováOkna;
+using PřehráváníHlášení = NorreDex.Data.PřehráváníHlášení;
 
 namespace NorreDex
 {
