@@ -211,8 +211,6 @@ namespace NorreDex
             StaniceHlášeníTextColumn.HeaderText = Jazyk.Slovo("Hlavni_zh_hlaseni");
 
             fontVýpis = new Font("Consolas", VelikostFontuTabule, FontStyle.Regular);
-            PřehledPříjezdy.DefaultCellStyle.Font = fontVýpis;
-            PřehledOdjezdy.DefaultCellStyle.Font = fontVýpis;
             // Náhled příjezdů a odjezdů prochází vždy 40 řádků.
             PřehledPříjezdy.Rows.Add(40);
             PřehledOdjezdy.Rows.Add(40);
