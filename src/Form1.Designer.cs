@@ -17,6 +17,14 @@ namespace NorreDex
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                // Mono's DataGridView clears its rows when disposed and raises SelectionChanged,
+                // whose handlers would read grids that are already disposed.
+                this.VýpisGrafikonu.SelectionChanged -= new System.EventHandler(this.VýpisGrafikonu_SelectionChanged);
+                this.TabulkaHlášení.SelectionChanged -= new System.EventHandler(this.TabulkaHlášení_SelectionChanged);
+                this.VýpisFrontyHlášení.SelectionChanged -= new System.EventHandler(this.VýpisFrontyHlášení_SelectionChanged);
+            }
             base.Dispose(disposing);
         }
 

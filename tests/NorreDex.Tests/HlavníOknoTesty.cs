@@ -1,0 +1,67 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using NorreDex.Data;
+using NorreDex.Data.PřehráváníHlášení;
+using NorreDex.DialogováOkna;
+using Xunit;
+
+namespace NorreDex.Tests
+{
+    public class HlavníOknoTesty : HlavníOkno
+    {
+        [Fact]
+        public void ÚvodníOknoSpustíSimulaciAHlavníOknoVypíšeVlaky()
+        {
+            VzorovýGrafikon();
+            OtevřítNový úvod = new OtevřítNový();
+            Člen(úvod, "ZvolenýČasRadioButton").GetType().GetProperty("Checked").SetValue(Člen(úvod, "ZvolenýČasRadioButton"), true, null);
+            ((DateTimePicker)Člen(úvod, "ČasPicker")).Value = Středa;
+            Klikni(úvod, "SpustitButton_Click");
+            Okno = Application.OpenForms.OfType<Form1>().Single();
+            Assert.False(úvod.Visible);
+            DataGridView výpis = Prvek<DataGridView>("VýpisGrafikonu");
+            DataGridViewRow první = výpis.Rows[0];
+            Assert.Equal(new object[] { "KO", "275", "EC" }, new[] { první.Cells[1].Value, první.Cells[2].Value, první.Cells[3].Value });
+            Assert.Equal("10:31", první.Cells[9].Value);
+            Assert.Equal("2/5", první.Cells[13].Value);
+            Okno.Close();
+            Assert.True(úvod.Visible);
+            úvod.Dispose();
+        }
+
+        [Fact]
+        public void ZvolenýVlakSeUkážeVBočnímPanelu()
+        {
+            Otevři(Středa);
+            Vyber("Pardubice hl.n.", "880");
+            Assert.Equal("880", Okno.ZvolenýVlak.ČísloSpoje);
+            Assert.Equal("R 880, Pardubice hl.n.", Prvek<Label>("ZvolenýVlakLabel").Text);
+            Assert.Equal("15:02", Prvek<Label>("label55").Text);
+            PřiZprávě();
+            Klikni("label55_Click");
+            Assert.Single(Dialogy);
+        }
+
+        [Fact]
+        public void HlášeníPřijedeJdeDoFrontyStaniceSPřepisem()
+        {
+            Otevři(Středa);
+            Vyber("Kolín", "275");
+            Klikni("button8_Click");
+            Stanice kolín = Simulace.StaniceNázev("Kolín");
+            Assert.Equal(DruhyHlášení.Přijede, kolín.FrontaStanice.VraťSpuštěnéHlášení().DruhHlášení);
+            Klikni("AktualizujVýpisFronty");
+        }
+
+        [Fact]
+        public void AkceDEMOUkážeUpozornění()
+        {
+            Otevři(Středa);
+            Vyber("Kolín", "275");
+            PřiDialogu<NefungujevDEMO>(d => d.Close());
+            Klikni("button2_Click");
+            Assert.Equal(new[] { "NefungujevDEMO" }, Dialogy);
+        }
+    }
+}
