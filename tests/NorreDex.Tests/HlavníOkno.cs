@@ -46,7 +46,7 @@ namespace NorreDex.Tests
         protected static void Klikni(object okno, string obsluha, EventArgs argumenty = null)
         {
             MethodInfo m = okno.GetType().GetMethod(obsluha, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-            m.Invoke(okno, new object[] { okno, argumenty ?? EventArgs.Empty });
+            m.Invoke(okno, m.GetParameters().Length == 0 ? new object[0] : new object[] { okno, argumenty ?? EventArgs.Empty });
         }
 
         protected void Klikni(string obsluha, EventArgs argumenty = null)

@@ -52,6 +52,8 @@ namespace NorreDex.Tests
             Stanice kolín = Simulace.StaniceNázev("Kolín");
             Assert.Equal(DruhyHlášení.Přijede, kolín.FrontaStanice.VraťSpuštěnéHlášení().DruhHlášení);
             Klikni("AktualizujVýpisFronty");
+            Assert.Equal("EC 275 Slovan", Prvek<DataGridView>("VýpisFrontyHlášení").Rows[0].Cells[0].Value);
+            Assert.StartsWith("[Znělka začátek] Vážení cestující! Vlak EuroCity číslo 275 Slovan", Prvek<TextBox>("PřepisHlášeníText").Text);
         }
 
         [Fact]
