@@ -163,6 +163,14 @@ namespace NorreDex.DataProgramu
             Položka(dopl, "mistenky", "Povinné místenky", "Ve vlaku je povinná rezervace místa.");
             Položka(dopl, "kolo", "Přeprava kol", "Přeprava jízdních kol je možná jen ve voze {n}.");
 
+            RegistrPřepisů zpoždění = d.Zpoždění("CZ");
+            Položka(zpoždění, "zavada", "Technická závada", "Důvodem zpoždění je technická závada vlaku.");
+            Položka(zpoždění, "vyluka", "Výluka trati", "Důvodem zpoždění je výluka trati.");
+            Položka(zpoždění, "pripoj", "Čekání na přípoj", "Důvodem zpoždění je čekání na zpožděný přípoj.");
+
+            d.Stanoviště("CZ").Přidej(new PřepisPoložky("Stanoviště 1", "st1", "Náhradní doprava odjíždí ze stanoviště číslo 1 před nádražní budovou.",
+                "", "Ke stanovišti číslo 1 před nádražní budovou", false));
+
             d._mimořádnosti["CZ"] = new TextyMimořádností("VÝLUKA|náhradní doprava", "ODKLON", "VLAK NEJEDE",
                 "Mezi st. {s1} a {s2} náhradní autobusová doprava", "Odklon mezi st. {s1} a {s2}", "Vlak nejede v úseku {s1} - {s2}");
             d._mimořádnosti["SK"] = new TextyMimořádností("VÝLUKA|náhradná doprava", "OBCHÁDZKA", "VLAK NEJDE",
