@@ -599,18 +599,20 @@ namespace NorreDex.Data
                 {
                     SmažVlakPříjezd(v.ČísloSpoje);
                     změny.Přidej(v, PříznakOdbavení.Příjezdové);
-                    return;
                 }
-                if (vypsatKolej && !p.VypsatNástupiště && v.MáPříjezdovouKolej && teď >= příjezd.AddMinutes(-předstihKoleje))
+                else
                 {
-                    VypišVlakPříjezd(v.ČísloSpoje, jazyk);
-                    změny.Přidej(v, PříznakOdbavení.Příjezdové);
-                }
-                if ((bool)ProgramSettings.GetProperty(ProgramSettings.BlikatPříjezdováTabule) && !p.Bliká
-                    && teď >= příjezd.AddMinutes(-(int)ProgramSettings.GetProperty(ProgramSettings.PředstihBlikáníPříjezd)))
-                {
-                    BlikejPříjezd(v.ČísloSpoje);
-                    změny.Přidej(v, PříznakOdbavení.Příjezdové);
+                    if (vypsatKolej && !p.VypsatNástupiště && v.MáPříjezdovouKolej && teď >= příjezd.AddMinutes(-předstihKoleje))
+                    {
+                        VypišVlakPříjezd(v.ČísloSpoje, jazyk);
+                        změny.Přidej(v, PříznakOdbavení.Příjezdové);
+                    }
+                    if ((bool)ProgramSettings.GetProperty(ProgramSettings.BlikatPříjezdováTabule) && !p.Bliká
+                        && teď >= příjezd.AddMinutes(-(int)ProgramSettings.GetProperty(ProgramSettings.PředstihBlikáníPříjezd)))
+                    {
+                        BlikejPříjezd(v.ČísloSpoje);
+                        změny.Přidej(v, PříznakOdbavení.Příjezdové);
+                    }
                 }
             }
             ŘádekHlavní o = _odjezdy.ŘádekVlak(v.ČísloSpoje);
@@ -620,18 +622,20 @@ namespace NorreDex.Data
                 {
                     SmažVlakOdjezd(v.ČísloSpoje);
                     změny.Přidej(v, PříznakOdbavení.Odjezdové);
-                    return;
                 }
-                if (vypsatKolej && !o.VypsatNástupiště && v.MáOdjezdovouKolej && teď >= odjezd.AddMinutes(-předstihKoleje))
+                else
                 {
-                    VypišVlakOdjezd(v.ČísloSpoje, jazyk);
-                    změny.Přidej(v, PříznakOdbavení.Odjezdové);
-                }
-                if ((bool)ProgramSettings.GetProperty(ProgramSettings.BlikatOdjezdováTabule) && !o.Bliká
-                    && teď >= odjezd.AddMinutes(-(int)ProgramSettings.GetProperty(ProgramSettings.PředstihBlikáníOdjezd)))
-                {
-                    BlikejOdjezd(v.ČísloSpoje);
-                    změny.Přidej(v, PříznakOdbavení.Odjezdové);
+                    if (vypsatKolej && !o.VypsatNástupiště && v.MáOdjezdovouKolej && teď >= odjezd.AddMinutes(-předstihKoleje))
+                    {
+                        VypišVlakOdjezd(v.ČísloSpoje, jazyk);
+                        změny.Přidej(v, PříznakOdbavení.Odjezdové);
+                    }
+                    if ((bool)ProgramSettings.GetProperty(ProgramSettings.BlikatOdjezdováTabule) && !o.Bliká
+                        && teď >= odjezd.AddMinutes(-(int)ProgramSettings.GetProperty(ProgramSettings.PředstihBlikáníOdjezd)))
+                    {
+                        BlikejOdjezd(v.ČísloSpoje);
+                        změny.Přidej(v, PříznakOdbavení.Odjezdové);
+                    }
                 }
             }
         }

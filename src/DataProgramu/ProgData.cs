@@ -163,6 +163,11 @@ namespace NorreDex.DataProgramu
             Položka(dopl, "mistenky", "Povinné místenky", "Ve vlaku je povinná rezervace místa.");
             Položka(dopl, "kolo", "Přeprava kol", "Přeprava jízdních kol je možná jen ve voze {n}.");
 
+            RegistrPřepisů doplSk = d.DoplHl("SK");
+            Položka(doplSk, "restaurace", "Reštauračný vozeň", "Vlak má radený reštauračný vozeň.");
+            Položka(doplSk, "mistenky", "Povinné miestenky", "Vo vlaku je povinná rezervácia miesta.");
+            Položka(doplSk, "kolo", "Preprava bicyklov", "Preprava bicyklov je možná len vo vozni {n}.");
+
             RegistrPřepisů zpoždění = d.Zpoždění("CZ");
             Položka(zpoždění, "zavada", "Technická závada", "Důvodem zpoždění je technická závada vlaku.");
             Položka(zpoždění, "vyluka", "Výluka trati", "Důvodem zpoždění je výluka trati.");
