@@ -16,6 +16,7 @@ namespace NorreDex.Tests
     {
         protected Form1 Okno;
         private readonly List<Exception> _chyby = new List<Exception>();
+        private readonly List<Timer> _časovače = new List<Timer>();
 
         /// <summary>Typy (u zpráv MessageBox jejich titulky) obsloužených dialogů v pořadí.</summary>
         protected readonly List<string> Dialogy = new List<string>();
@@ -74,6 +75,7 @@ namespace NorreDex.Tests
         protected void PřiDialogu<T>(Action<T> obsluha) where T : Form
         {
             Timer časovač = new Timer { Interval = 50 };
+            _časovače.Add(časovač);
             časovač.Tick += (o, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
@@ -111,6 +113,7 @@ namespace NorreDex.Tests
 
         public override void Dispose()
         {
+            foreach (Timer časovač in _časovače) časovač.Dispose();
             if (Okno != null && !Okno.IsDisposed)
             {
                 Okno.Close();
