@@ -436,6 +436,8 @@ namespace NorreDex.Data.SprávaTabulí.OknaTabulí
 
 
 
+            // A label at least one whole line of the board font high, which Mono needs to draw it.
+            int výškaŘádku = Math.Max((int)(_velikostPísma * 1.5), new Font("Consolas", _velikostPísma, FontStyle.Bold).Height + 1);
             for (int i = 0; i < PočetŘádků; i++)
             {
                 Label l = new Label();
@@ -445,14 +447,14 @@ namespace NorreDex.Data.SprávaTabulí.OknaTabulí
                 {
                     l.Text += "#";
                 }
-                // Rows start at y 235 and repeat every 1.8 × font size, and each label is 1.8 ×
-                // font size high (a whole line of text, which Mono needs to draw it). At 18 pt the rows sit at 235, 267, 299, each 32
-                // px high.
+                // Rows start at y 235 and repeat every 1.8 × font size, and each label is 1.5 ×
+                // font size high (or one line of the board font, if taller), leaving a gap. At 18 pt
+                // the rows sit at 235, 267, 299, each at least 27 px high.
                 l.Location = new Point(6, (int)(235 + i * velikostPísma * 1.8));
                 l.Font = new Font("NorreDexTabule", _velikostPísma, FontStyle.Bold);
                 l.ForeColor =   Color.FromArgb(32, 32, 32);
                 l.AutoSize = false;
-                l.Size = new Size((int)(_sloupce.PočetZnaků * velikostPísma * 0.75)+5, (int)(_velikostPísma * 1.8));
+                l.Size = new Size((int)(_sloupce.PočetZnaků * velikostPísma * 0.75)+5, výškaŘádku);
                 l.TextAlign = ContentAlignment.MiddleLeft;
                 Controls.Add(l);
                 _pozadí[i] = l;
@@ -462,7 +464,7 @@ namespace NorreDex.Data.SprávaTabulí.OknaTabulí
                 p.Location = new Point(6, (int)(235 + i * velikostPísma * 1.8));
                 p.Font = new Font("NorreDexTabule", _velikostPísma, FontStyle.Bold);
                 p.AutoSize = false;
-                p.Size = new Size((int)(_sloupce.PočetZnaků * velikostPísma * 0.75)+5, (int)(_velikostPísma * 1.8));
+                p.Size = new Size((int)(_sloupce.PočetZnaků * velikostPísma * 0.75)+5, výškaŘádku);
                 p.TextAlign = ContentAlignment.MiddleLeft;
                 Controls.Add(p);
                 // The foreground label lies exactly over its background label and has to stay
@@ -477,7 +479,7 @@ namespace NorreDex.Data.SprávaTabulí.OknaTabulí
             _pozadíČas.Font = new Font("NorreDexTabule", velikostPísma, FontStyle.Bold);
             _pozadíČas.ForeColor = Color.FromArgb(32, 32, 32);
             _pozadíČas.AutoSize = false;
-            _pozadíČas.Size = new Size(velikostPísma * 6 + 30, (int)(_velikostPísma * 1.8));
+            _pozadíČas.Size = new Size(velikostPísma * 6 + 30, výškaŘádku);
             // Right-aligned against the width set above. It is not moved when Load later resizes
             // the form.
             _pozadíČas.Location = new Point(Width - _pozadíČas.Size.Width - 20, 32);
@@ -488,7 +490,7 @@ namespace NorreDex.Data.SprávaTabulí.OknaTabulí
             _popředíČas.Font = new Font("NorreDexTabule", _velikostPísma, FontStyle.Bold);
             _popředíČas.ForeColor = Color.White;
             _popředíČas.AutoSize = false;
-            _popředíČas.Size = new Size(velikostPísma * 6 + 30, (int)(_velikostPísma * 1.8));
+            _popředíČas.Size = new Size(velikostPísma * 6 + 30, výškaŘádku);
             _popředíČas.Location = new Point(Width - _popředíČas.Size.Width - 20, 32);
             Controls.Add(_popředíČas);
             _popředíČas.BringToFront();
