@@ -81,7 +81,7 @@ namespace NorreDex.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
                     bool zpráva = typeof(T) == typeof(Form) && f.GetType().Name == "MessageBoxForm";
-                    if (f.Visible && f.Modal && (zpráva || f is T && f.GetType() != typeof(Form)))
+                    if (f.Visible && f.Modal && (zpráva || typeof(T) != typeof(Form) && f is T))
                     {
                         časovač.Stop();
                         časovač.Dispose();

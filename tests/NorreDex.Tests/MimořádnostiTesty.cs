@@ -16,26 +16,6 @@ namespace NorreDex.Tests
             return (T)Člen(dialog, název);
         }
 
-        /// <summary>
-        /// Zavře zprávu MessageBox, kterou ukáže otevřený dialog. (PřiZprávě základní třídy by
-        /// zavřelo první modální okno, tedy i sám dialog.)
-        /// </summary>
-        private void PřiZprávěVDialogu()
-        {
-            Timer časovač = new Timer { Interval = 50 };
-            časovač.Tick += (o, e) =>
-            {
-                Form zpráva = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm");
-                if (zpráva == null) return;
-                časovač.Stop();
-                časovač.Dispose();
-                Dialogy.Add(zpráva.Text);
-                zpráva.DialogResult = DialogResult.OK;
-                zpráva.Close();
-            };
-            časovač.Start();
-        }
-
         private Vlak Vlak(string stanice, string číslo)
         {
             return Simulace.StaniceNázev(stanice).VlakČíslo(číslo);
@@ -88,7 +68,7 @@ namespace NorreDex.Tests
             {
                 Ovládací<ComboBox>(d, "VýlukaZeStanice").Text = "Pardubice hl.n.";
                 Ovládací<ComboBox>(d, "VýlukaDoStanice").Text = "Kolín";
-                PřiZprávěVDialogu();
+                PřiZprávě();
                 Klikni(d, "button1_Click");
                 otevřenoPoChybě = d.Visible && d.Výluka == null;
                 Klikni(d, "button2_Click");
@@ -159,12 +139,12 @@ namespace NorreDex.Tests
                 d.VýlukaZeStanice.Text = "Kolín";
                 d.VýlukaDoStanice.Text = "Pardubice hl.n.";
                 konec.Value = začátek.Value;
-                PřiZprávěVDialogu();
+                PřiZprávě();
                 Klikni(d, "button1_Click");
                 Assert.True(d.Visible);
                 konec.Value = začátek.Value.AddHours(2);
                 d.VýlukaDoStanice.Text = "Kolín";
-                PřiZprávěVDialogu();
+                PřiZprávě();
                 Klikni(d, "button1_Click");
                 Assert.True(d.Visible);
                 Klikni(d, "button2_Click");
