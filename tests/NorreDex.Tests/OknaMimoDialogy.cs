@@ -16,15 +16,29 @@ namespace NorreDex.Tests
         /// <summary>Až je viditelné okno právě typu T (i nemodální), obslouží ho; okno musí obsluha zavřít.</summary>
         protected void PřiOkně<T>(Action<T> obsluha) where T : Form
         {
+            PřiOkně(f => f.GetType() == typeof(T), f => obsluha((T)f));
+        }
+
+        /// <summary>
+        /// Zprávu MessageBox zavře danou odpovědí, i když je pod ní otevřený jiný modální dialog
+        /// (PřiZprávě by místo ní zachytila ten dialog).
+        /// </summary>
+        protected void OdpověďNaZprávu(DialogResult odpověď = DialogResult.OK)
+        {
+            PřiOkně(f => f.GetType().Name == "MessageBoxForm", f => { f.DialogResult = odpověď; f.Close(); });
+        }
+
+        private void PřiOkně(Func<Form, bool> podmínka, Action<Form> obsluha)
+        {
             Timer časovač = new Timer { Interval = 50 };
             časovač.Tick += (o, e) =>
             {
-                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && x.GetType() == typeof(T));
+                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && podmínka(x));
                 if (f == null) return;
                 časovač.Stop();
                 časovač.Dispose();
-                Dialogy.Add(f.GetType().Name);
-                try { obsluha((T)f); }
+                Dialogy.Add(f.GetType().Name == "MessageBoxForm" ? f.Text : f.GetType().Name);
+                try { obsluha(f); }
                 catch (Exception ex) { _chybyOken.Add(ex); f.DialogResult = DialogResult.Cancel; f.Close(); }
             };
             časovač.Start();
