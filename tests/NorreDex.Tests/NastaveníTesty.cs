@@ -44,16 +44,20 @@ namespace NorreDex.Tests
             Otevři(Středa);
             ProgramSettings.SetProperty(ProgramSettings.PoužívatHeslo, true);
             ProgramSettings.SetProperty(ProgramSettings.HesloSprávce, "výpravčí");
+            string titulek = null;
             PřiDialogu<Heslo>(h =>
             {
+                titulek = h.Text;
                 ((TextBox)Člen(h, "HesloTextBox")).Text = "špatně";
                 OdpověďNaZprávu();
                 Klikni(h, "OKButton_Click");
             });
+            // Pojistka: kdyby se nastavení po špatném hesle přece otevřelo, zavře se a test selže.
+            Timer pojistka = PřiOkně(f => f is NastaveníProgramu && !Application.OpenForms.OfType<Heslo>().Any(), f => f.Close());
             Klikni("MožnostiProgramuMenuItem_Click");
+            pojistka.Dispose();
             HlásitChybyOken();
-            Assert.Equal(2, Dialogy.Count);
-            Assert.Equal("Heslo", Dialogy[0]);
+            Assert.Equal(new[] { "Heslo", titulek }, Dialogy);
 
             PřiDialogu<Heslo>(h =>
             {

@@ -28,7 +28,8 @@ namespace NorreDex.Tests
             PřiOkně(f => f.GetType().Name == "MessageBoxForm", f => { f.DialogResult = odpověď; f.Close(); });
         }
 
-        private void PřiOkně(Func<Form, bool> podmínka, Action<Form> obsluha)
+        /// <summary>Obslouží první viditelné okno splňující podmínku; vrácený časovač lze zastavit, nepřišlo-li.</summary>
+        protected Timer PřiOkně(Func<Form, bool> podmínka, Action<Form> obsluha)
         {
             Timer časovač = new Timer { Interval = 50 };
             časovač.Tick += (o, e) =>
@@ -42,6 +43,7 @@ namespace NorreDex.Tests
                 catch (Exception ex) { _chybyOken.Add(ex); f.DialogResult = DialogResult.Cancel; f.Close(); }
             };
             časovač.Start();
+            return časovač;
         }
 
         protected void HlásitChybyOken()
