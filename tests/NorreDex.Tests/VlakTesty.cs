@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using NorreDex.Data;
@@ -114,6 +115,7 @@ namespace NorreDex.Tests
             Otevři(Středa);
             Vyber("Kolín", "275");
             Klikni("button8_Click");
+            DateTime před = Simulace.Teď;
             PřiOkně<Form>(f =>
             {
                 f.Controls.OfType<NumericUpDown>().Single().Value = 180;
@@ -121,7 +123,7 @@ namespace NorreDex.Tests
             });
             Klikni("PosunoutSimulaciMenuItem_Click");
             HlásitChybyOken();
-            Assert.InRange(Simulace.Teď, Středa.AddMinutes(180), Středa.AddMinutes(181));
+            Assert.InRange(Simulace.Teď - před, TimeSpan.FromMinutes(180), TimeSpan.FromMinutes(181));
             Stanice kolín = Simulace.StaniceNázev("Kolín");
             Assert.Equal(DruhyHlášení.Prázdný, kolín.FrontaStanice.VraťSpuštěnéHlášení().DruhHlášení);
             Assert.Equal(Středa.Date.AddDays(1), kolín.VlakČíslo("275").PravidelnýPříjezd.Date);
