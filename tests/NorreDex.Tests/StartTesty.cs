@@ -1,4 +1,3 @@
-using System.Collections;
 using System.IO;
 using NorreDex.Data;
 using NorreDex.DataProgramu;
@@ -14,9 +13,6 @@ namespace NorreDex.Tests
         {
             Assert.True(File.Exists("settings.cfg"));
             Assert.Equal(-6 * 60, (int)ProgramSettings.GetProperty(ProgramSettings.PředstihHlášeníPPlné));
-            ProgramSettings.SetProperty(ProgramSettings.HlášeníPodrobnostVeSměruOdjede, Podrobnost.Všechny);
-            ProgramSettings.ToFile();
-            ProgramSettings.Reset();
             ProgramSettings.SetProperty(ProgramSettings.HlášeníPodrobnostVeSměruOdjede, Podrobnost.Všechny);
             ProgramSettings.ToFile();
             ProgramSettings.SetProperty(ProgramSettings.HlášeníPodrobnostVeSměruOdjede, Podrobnost.Koncová);
