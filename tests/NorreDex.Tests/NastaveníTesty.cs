@@ -52,8 +52,10 @@ namespace NorreDex.Tests
                 OdpověďNaZprávu();
                 Klikni(h, "OKButton_Click");
             });
-            // Pojistka: kdyby se nastavení po špatném hesle přece otevřelo, zavře se a test selže.
-            Timer pojistka = PřiOkně(f => f is NastaveníProgramu && !Application.OpenForms.OfType<Heslo>().Any(), f => f.Close());
+            // Pojistka: kdyby nastavení po špatném hesle zůstalo otevřené déle než sekundu (Mono ho
+            // při zavírání z Load na okamžik ukáže), zavře se a test selže.
+            int viditelné = 0;
+            Timer pojistka = PřiOkně(f => f is NastaveníProgramu && !Application.OpenForms.OfType<Heslo>().Any() && ++viditelné > 20, f => f.Close());
             Klikni("MožnostiProgramuMenuItem_Click");
             pojistka.Dispose();
             HlásitChybyOken();
