@@ -53,7 +53,7 @@ namespace NorreDex.Tests
             Assert.Equal(DruhyHlášení.Přijede, kolín.FrontaStanice.Fronta[0].DruhHlášení);
             Assert.Equal("SK", kolín.FrontaStanice.Fronta[0].JazykHlášení);
 
-            kolín.FrontaStanice.Aktualizuj(DateTime.Now);
+            kolín.FrontaStanice.Aktualizuj(hrané.Započato.AddMilliseconds(hrané.DélkaHlášení - 1));
             Assert.Same(hrané, kolín.FrontaStanice.VraťSpuštěnéHlášení());
             kolín.FrontaStanice.Aktualizuj(hrané.Započato.AddMilliseconds(hrané.DélkaHlášení));
             Assert.Equal(OdbaveníHlášení.Odbaveno, ec.OdbPřijede);
