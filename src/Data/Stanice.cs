@@ -407,16 +407,33 @@ namespace NorreDex.Data
         {
             Vlak v = VlakČíslo(čísloSpoje);
             if (v == null) return;
+            foreach (Hlášení h in HlášeníVlaku(druh, v, kultura))
+            {
+                OdbavHlášení(h);
+            }
+        }
+
+        /// <summary>
+        /// Hlášení vlaku v jazyce grafikonu a kopie v dalších jazycích vlaku, se znělkami stanice.
+        /// </summary>
+        private List<Hlášení> HlášeníVlaku(DruhyHlášení druh, Vlak v, string kultura)
+        {
             List<string> ze = ZískejStaniceZeSměru(druh, v);
             List<string> ve = ZískejStaniceVeSměru(druh, v);
-            OdbavHlášení(new HlášeníVlakuZákladní(druh, v, ze, ve, kultura, true));
+            List<Hlášení> hlášení = new List<Hlášení>() { new HlášeníVlakuZákladní(druh, v, ze, ve, kultura, true) };
             foreach (string jazyk in v.Jazyky)
             {
                 if (jazyk != kultura)
                 {
-                    OdbavHlášení(new HlášeníVlakuZákladní(druh, v, ze, ve, jazyk, false));
+                    hlášení.Add(new HlášeníVlakuZákladní(druh, v, ze, ve, jazyk, false));
                 }
             }
+            foreach (Hlášení h in hlášení)
+            {
+                h.ZnělkaStanice = _informace.Znělka;
+                h.ZnělkaStaniceZpoždění = _informace.ZnělkaZpoždění;
+            }
+            return hlášení;
         }
 
         /// <summary>
@@ -559,12 +576,10 @@ namespace NorreDex.Data
         {
             if (stav == OdbaveníHlášení.Automaticky && čas <= teď && teď <= konec)
             {
-                ZměnaPříznakuEventArgs zařazení = _fronta.Přidej(PřipravHlášení(druh, v, jazyk, true));
-                foreach (string další in v.Jazyky)
+                foreach (Hlášení h in HlášeníVlaku(druh, v, jazyk))
                 {
-                    if (další != jazyk) _fronta.Přidej(PřipravHlášení(druh, v, další, false));
+                    změny.Přidej(_fronta.Přidej(h));
                 }
-                změny.Přidej(zařazení);
             }
             else if ((stav == OdbaveníHlášení.Automaticky || stav == OdbaveníHlášení.ZatímNeníPotřeba) && teď > konec
                 && (bool)ProgramSettings.GetProperty(ProgramSettings.OznačitNeúspěšnáHlášení))
@@ -578,14 +593,6 @@ namespace NorreDex.Data
                 stav = OdbaveníHlášení.NeníOdbaveno;
                 změny.Přidej(v, příznak);
             }
-        }
-
-        private Hlášení PřipravHlášení(DruhyHlášení druh, Vlak v, string jazyk, bool defaultníJazyk)
-        {
-            Hlášení h = new HlášeníVlakuZákladní(druh, v, ZískejStaniceZeSměru(druh, v), ZískejStaniceVeSměru(druh, v), jazyk, defaultníJazyk);
-            h.ZnělkaStanice = _informace.Znělka;
-            h.ZnělkaStaniceZpoždění = _informace.ZnělkaZpoždění;
-            return h;
         }
 
         private void ZkontrolujTabule(Vlak v, DateTime příjezd, DateTime odjezd, DateTime teď, string jazyk, ZměnaPříznakuEventArgs změny)

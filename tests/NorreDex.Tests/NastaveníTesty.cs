@@ -49,7 +49,7 @@ namespace NorreDex.Tests
             {
                 titulek = h.Text;
                 ((TextBox)Člen(h, "HesloTextBox")).Text = "špatně";
-                OdpověďNaZprávu();
+                PřiZprávě();
                 Klikni(h, "OKButton_Click");
             });
             // Pojistka: kdyby nastavení po špatném hesle zůstalo otevřené déle než sekundu (Mono ho
@@ -82,7 +82,7 @@ namespace NorreDex.Tests
             {
                 NumericUpDown prodleva = (NumericUpDown)Člen(d, "ProdlevaSmazáníZVýpisu");
                 předObnovou = prodleva.Value;
-                OdpověďNaZprávu(DialogResult.Yes);
+                PřiZprávě(DialogResult.Yes);
                 Klikni(d, "button3_Click");
                 poObnově = prodleva.Value;
                 PřiDialogu<PřehledNastavení>(p =>

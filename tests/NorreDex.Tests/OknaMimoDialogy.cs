@@ -19,15 +19,6 @@ namespace NorreDex.Tests
             PřiOkně(f => f.GetType() == typeof(T), f => obsluha((T)f));
         }
 
-        /// <summary>
-        /// Zprávu MessageBox zavře danou odpovědí, i když je pod ní otevřený jiný modální dialog
-        /// (PřiZprávě by místo ní zachytila ten dialog).
-        /// </summary>
-        protected void OdpověďNaZprávu(DialogResult odpověď = DialogResult.OK)
-        {
-            PřiOkně(f => f.GetType().Name == "MessageBoxForm", f => { f.DialogResult = odpověď; f.Close(); });
-        }
-
         /// <summary>Obslouží první viditelné okno splňující podmínku; vrácený časovač lze zastavit, nepřišlo-li.</summary>
         protected Timer PřiOkně(Func<Form, bool> podmínka, Action<Form> obsluha)
         {

@@ -63,7 +63,7 @@ namespace NorreDex.Tests
 
                 Klikni(ed, "OdebratButton_Click");
                 Assert.Equal(0, zkratky.Rows.Count);
-                OdpověďNaZprávu();
+                PřiZprávě();
                 Klikni(ed, "UpravitButton_Click");
             });
             Assert.Equal(new[] { "Pardubice hl.n.", "Pardubice" }, předvyplněno);
