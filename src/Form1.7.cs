@@ -73,7 +73,7 @@ namespace NorreDex
         {
             get
             {
-                if (VýpisGrafikonu.SelectedRows.Count == 0) return null;
+                if (VýpisGrafikonu.SelectedRows.Count == 0 || !VýpisGrafikonu.SelectedRows[0].Visible) return null;
                 DataGridViewRow řádek = VýpisGrafikonu.SelectedRows[0];
                 return SpuštěnáSimulace.StaniceNázev((string)řádek.Cells[1].Value).VlakČíslo((string)řádek.Cells[2].Value);
             }
@@ -127,6 +127,13 @@ namespace NorreDex
             for (int i = 0; i < PočetŘádkůVýpisuGVD; i++)
             {
                 PřidejŘádekVýpisu(i < vlaky.Count ? vlaky[i] : null);
+            }
+            // Zvolený je první viditelný řádek; bez něj zůstane zvolený skrytý řádek bez vlaku.
+            int první = VýpisGrafikonu.Rows.GetFirstRow(DataGridViewElementStates.Visible);
+            if (první != -1)
+            {
+                VýpisGrafikonu.ClearSelection();
+                VýpisGrafikonu.Rows[první].Selected = true;
             }
             ZměnaVlaku();
         }
@@ -444,7 +451,7 @@ namespace NorreDex
         private void OdstranitSpojMenuItem_Click(object sender, EventArgs e)
         {
             if (ZvolenýVlak == null) return;
-            SpuštěnáSimulace.OdstraňSpoj(ZvolenýVlak.ČísloSpoje);
+            SpuštěnáSimulace.OdstraňSpojUživatelem(ZvolenýVlak.ČísloSpoje);
             AktualizujVýpisGrafikonu();
         }
 

@@ -412,6 +412,8 @@ namespace NorreDex
                 }
 
                 this.NabídkaGrafikon.Enabled = true;
+                this.TlačítkoVypsat.Enabled = true;
+                this.TlačítkoSmazat.Enabled = true;
 
                 if (this.ZvolenýVlak.Typ == Vlak.TypVlaku.Začínající)
                 {

@@ -51,6 +51,7 @@ namespace NorreDex.Data
         private List<Stanice> _stanice; //obsluhované stanice
         private List<IVýstup> _výstupy; //použité výstupy (monitor, tabule, rezervační terminál)
         private List<MimořádnostOblasti> _mimořádnosti; //seznam mimořádností (výluk, zrušení, odklonů), které se v simulaci použily (pro pozdější uložení simulace)
+        private List<string> _odstraněnéUživatelem = new List<string>(); //čísla spojů, které uživatel odstranil; NačtiDále je znovu nepřidá
 
         private bool _realTime; //je simulace v reálném čele?
 
@@ -334,7 +335,7 @@ namespace NorreDex.Data
 
             //přidat spoje
             List<Spoj> spoje = new List<Spoj>();
-            List<string> přidané = new List<string>();
+            List<string> přidané = new List<string>(_odstraněnéUživatelem); //odstraněné uživatelem se berou jako už přidané
 
             //spoje v traťovém slovníku jedoucí
             foreach (SpojData spoj in Grafikon.Spoje)
@@ -534,6 +535,12 @@ namespace NorreDex.Data
             _spoje.RemoveAll(x => x.ČísloSpoje == čísloSpoje);
             _spojePodlePříjezdu.RemoveAll(x => x.ČísloSpoje == čísloSpoje);
             _spojePodleOdjezdu.RemoveAll(x => x.ČísloSpoje == čísloSpoje);
+        }
+
+        public void OdstraňSpojUživatelem(string čísloSpoje)
+        {
+            _odstraněnéUživatelem.Add(čísloSpoje);
+            OdstraňSpoj(čísloSpoje);
         }
 
         public Spoj SpojČíslo(string čísloSpoje)

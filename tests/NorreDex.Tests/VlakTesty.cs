@@ -102,6 +102,7 @@ namespace NorreDex.Tests
             Assert.NotNull(kolín.Odjezdy.ŘádekVlak("880"));
             Vyber("Kolín", "880");
             Klikni("OdstranitSpojMenuItem_Click");
+            Klikni("Časovač_Tick");
             Assert.False(VeVýpisu("880"));
             Assert.Null(kolín.VlakČíslo("880"));
             Assert.Null(kolín.Odjezdy.ŘádekVlak("880"));

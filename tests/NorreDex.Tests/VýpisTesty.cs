@@ -49,6 +49,33 @@ namespace NorreDex.Tests
         }
 
         [Fact]
+        public void PoFiltruJeZvolenýPrvníViditelnýVlak()
+        {
+            Otevři(Středa);
+            PřiDialogu<FiltrVlak>(d =>
+            {
+                d.SeznamStanic.SetItemChecked(d.SeznamStanic.Items.IndexOf("Kolín"), false);
+                CheckedListBox druhy = (CheckedListBox)Člen(d, "DruhyVlaků");
+                for (int i = 0; i < druhy.Items.Count; i++) druhy.SetItemChecked(i, (string)druhy.Items[i] == "R");
+                Klikni(d, "button1_Click");
+            });
+            Nabídka("FiltrMenuItem");
+            Assert.False(Výpis.Rows[0].Visible);
+            Assert.True(Výpis.SelectedRows[0].Visible);
+            Assert.Equal("R 880", Okno.ZvolenýVlak.Druh + " " + Okno.ZvolenýVlak.ČísloSpoje);
+        }
+
+        [Fact]
+        public void PoPřeřazeníVýpisuLzeZvolenýVlakVypsatASmazat()
+        {
+            Otevři(Středa);
+            Nabídka("OdjezdŘazeníMenuItem");
+            Vyber("Pardubice hl.n.", "880");
+            Assert.True(Prvek<Button>("TlačítkoVypsat").Enabled);
+            Assert.True(Prvek<Button>("TlačítkoSmazat").Enabled);
+        }
+
+        [Fact]
         public void VýpisSeŘadíPodlePříjezduOdjezduAStanice()
         {
             // Osobní vlak 5099 vyjede z Pardubic před EC 275, ale do Kolína dojede až po něm.
