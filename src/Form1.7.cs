@@ -393,6 +393,7 @@ namespace NorreDex
                 okno.CancelButton = storno;
                 if (okno.ShowDialog(this) == DialogResult.OK)
                 {
+                    DialogováOkna.Zpoždění.PřevezmiNapsané(minuty, EventArgs.Empty);
                     SpuštěnáSimulace.PosuňSimulaci((long)minuty.Value * 60);
                     AktualizujVýpisGrafikonu();
                     AktualizujVýpisFronty();

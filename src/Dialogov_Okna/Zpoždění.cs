@@ -112,8 +112,23 @@ namespace NorreDex.DialogováOkna
             _důvodPříjezdPředtím = DůvodPříjezdComboBox.Text;
         }
 
+        /// <summary>
+        /// Převezme číslo napsané do pole. Mono po zápisu textu, který se nezměnil (UpdateEditText),
+        /// nechá příznak ChangingText nastavený; první změna textu pak neplatí za úpravu uživatele
+        /// a Value napsané číslo nepřevezme (ani po opuštění pole).
+        /// </summary>
+        internal static void PřevezmiNapsané(object sender, EventArgs e)
+        {
+            NumericUpDown pole = (NumericUpDown)sender;
+            decimal hodnota;
+            if (decimal.TryParse(pole.Text, out hodnota))
+                pole.Value = Math.Max(pole.Minimum, Math.Min(pole.Maximum, hodnota));
+        }
+
         private void button1_Click(object sender, EventArgs e)
         {
+            PřevezmiNapsané(HodnotaZpožděníPříjezd, e);
+            PřevezmiNapsané(HodnotaZpožděníOdjezd, e);
             DialogResult = DialogResult.OK;
         }
 

@@ -119,7 +119,7 @@ namespace NorreDex.Tests
             DateTime před = Simulace.Teď;
             PřiOkně<Form>(f =>
             {
-                f.Controls.OfType<NumericUpDown>().Single().Value = 180;
+                f.Controls.OfType<NumericUpDown>().Single().Controls.OfType<TextBox>().Single().Text = "180";
                 ((Button)f.AcceptButton).PerformClick();
             });
             Klikni("PosunoutSimulaciMenuItem_Click");

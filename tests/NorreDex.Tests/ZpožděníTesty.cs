@@ -18,7 +18,8 @@ namespace NorreDex.Tests
             PřiDialogu<Zpoždění>(d =>
             {
                 Assert.False(d.PříjezdGroupBox.Enabled);
-                d.HodnotaZpožděníOdjezd.Value = 30;
+                // Zpoždění napsané do pole jako uživatel, ne šipkami.
+                d.HodnotaZpožděníOdjezd.Controls.OfType<TextBox>().Single().Text = "30";
                 ((ComboBox)Člen(d, "DůvodOdjezdComboBox")).Text = "porucha na trati";
                 d.PřenéstNaPřípoje.Checked = true;
                 d.HlásitZpoždění.Checked = true;
