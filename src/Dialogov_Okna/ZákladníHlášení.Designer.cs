@@ -54,7 +54,6 @@ namespace NorreDex.DialogováOkna
             // 
             // OK
             // 
-            this.OK.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.OK.Enabled = false;
             this.OK.Location = new System.Drawing.Point(156, 84);
             this.OK.Name = "OK";

@@ -94,11 +94,16 @@ namespace NorreDex.DialogováOkna
 
         private void OK_Click(object sender, EventArgs e)
         {
+            // Po upozornění DEMO zůstane okno otevřené; proto OK nemá vlastní DialogResult (Mono
+            // by okno zavřelo i po vrácení DialogResult na None).
             List<Hlášení> hlášení = new List<Hlášení>(VytvořenáHlášení);
             if (hlášení.Count == 0)
             {
                 new NefungujevDEMO().ShowDialog();
-                DialogResult = DialogResult.None;
+            }
+            else
+            {
+                DialogResult = DialogResult.OK;
             }
         }
 

@@ -57,11 +57,15 @@ namespace NorreDex.Tests
                 d.HlášeníComboBox.SelectedItem = Jazyk.Slovo("h_zastavil");
                 PřiDialogu<NefungujevDEMO>(upozornění => upozornění.Close());
                 ((Button)Člen(d, "OK")).PerformClick();
-                d.HlášeníComboBox.SelectedItem = Jazyk.Slovo("h_zpozdeni");
-                Potvrď(d);
+                // Po upozornění zůstane okno otevřené pro další volbu.
+                PřiDialogu<ZákladníHlášení>(znovu =>
+                {
+                    znovu.HlášeníComboBox.SelectedItem = Jazyk.Slovo("h_zpozdeni");
+                    Potvrď(znovu);
+                });
             });
             Klikni("NabídkaZákladníHlášení_Click");
-            Assert.Equal(new[] { "ZákladníHlášení", "NefungujevDEMO" }, Dialogy);
+            Assert.Equal(new[] { "ZákladníHlášení", "NefungujevDEMO", "ZákladníHlášení" }, Dialogy);
             Assert.Equal("Zpoždění Zpoždění", Druhy("Kolín"));
             Assert.Equal(new[] { "CZ", "SK" }, Zařazená("Kolín").Select(h => h.JazykHlášení));
         }
