@@ -301,14 +301,15 @@ namespace EditorGrafikonu
         static SloupceTabule Sloupce(string text)
         {
             List<SloupecTabule> sloupce = new List<SloupecTabule>();
-            int znaků = 0;
+            // Za každým sloupcem je mezera, za posledním se do šířky řádku nepočítá (jako Monitor1.SestavSloupce).
+            int znaků = -1;
             foreach (string sloupec in Seznam(text, ','))
             {
                 string[] části = sloupec.Split(':');
                 int n = int.Parse(části[1]);
                 sloupce.Add(new SloupecTabule(Výčet<DruhySloupců>(části[0]), n,
                     části.Length > 2 ? Výčet<ZarovnáníSloupců>(části[2]) : ZarovnáníSloupců.Nalevo));
-                znaků += n;
+                znaků += n + 1;
             }
             return new SloupceTabule(sloupce, znaků);
         }

@@ -61,6 +61,20 @@ namespace NorreDex.Tests
         }
 
         [Fact]
+        public void VlastníMonitorZástupceEditoruUkážeIPosledníSloupec()
+        {
+            string popis = Path.Combine(Složka, "Vlastní.txt");
+            File.WriteAllText(popis, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Vzor.txt")).Replace("# MONITOR Kolín", "MONITOR Kolín"));
+            Directory.CreateDirectory("GFK");
+            Assert.Equal(0, SpusťEditor(popis, Path.Combine("GFK", "Vlastní.gfk2")));
+            Okno = new Form1(new ProgramStartInfoGrafikon(@"GFK\Vlastní.gfk2", false, Středa));
+            Vyber("Kolín", "880");
+            Klikni("button26_Click");
+            Form monitor = (Form)Simulace.Výstupy.OfType<VýstupMonitor>().Single(v => v.Monitor.GetType() == typeof(NorreDex.Data.SprávaTabulí.OknaTabulí.Monitor5)).Monitor;
+            Assert.True(Počkej(() => monitor.Controls.OfType<Label>().Any(l => l.Text.StartsWith("15:28 R   880") && l.Text.EndsWith("  2/5")), 10, true));
+        }
+
+        [Fact]
         public void StránkaTabuleSeZapíšeJenSeZapnutýmVýstupemHTML()
         {
             VypišEC275VPardubicích();
