@@ -39,6 +39,7 @@ using System.Windows.Forms;
 using NorreDex;
 using NorreDex.Data;
 using NorreDex.Data.SprávaTabulí;
+using NorreDex.Data.SprávaTabulí.OknaTabulí;
 using NorreDex.Editor;
 using static NorreDex.Data.Grafikon.TabulkaPoznámek;
 
@@ -301,17 +302,14 @@ namespace EditorGrafikonu
         static SloupceTabule Sloupce(string text)
         {
             List<SloupecTabule> sloupce = new List<SloupecTabule>();
-            // Za každým sloupcem je mezera, za posledním se do šířky řádku nepočítá (jako Monitor1.SestavSloupce).
-            int znaků = -1;
             foreach (string sloupec in Seznam(text, ','))
             {
                 string[] části = sloupec.Split(':');
-                int n = int.Parse(části[1]);
-                sloupce.Add(new SloupecTabule(Výčet<DruhySloupců>(části[0]), n,
+                sloupce.Add(new SloupecTabule(Výčet<DruhySloupců>(části[0]), int.Parse(části[1]),
                     části.Length > 2 ? Výčet<ZarovnáníSloupců>(části[2]) : ZarovnáníSloupců.Nalevo));
-                znaků += n + 1;
             }
-            return new SloupceTabule(sloupce, znaků);
+            // Šířka řádku se počítá jako u monitorů programu (mezera za každým sloupcem).
+            return Monitor1.SestavSloupce(sloupce.ToArray());
         }
     }
 }

@@ -26,7 +26,7 @@ namespace NorreDex.Data.SprávaTabulí.OknaTabulí
         /// Sloupce tabule; každý sloupec zabírá svou šířku a jednu mezeru za sebou, poslední
         /// mezera se do šířky řádku nepočítá.
         /// </summary>
-        internal static SloupceTabule SestavSloupce(params SloupecTabule[] sloupce)
+        public static SloupceTabule SestavSloupce(params SloupecTabule[] sloupce)
         {
             int početZnaků = -1;
             foreach (SloupecTabule s in sloupce)
