@@ -180,9 +180,8 @@ namespace NorreDex.Data
 
             #region Mimořádnosti
             bool jeOdflitrovánoMimořádnosti = false;
-            // A disruption across the whole route counts as "with disruption" here only
-            // indirectly: it fails both flags. When both flags are set, such a train is hidden.
-            bool zobrazitSpojSMimořádností = _zobrazitSMimořádností && (vlak.ZískejRozsahMimořádnosti() == Vlak.RozsahMimořádnosti.NaPříjezdu || vlak.ZískejRozsahMimořádnosti() == Vlak.RozsahMimořádnosti.NaOdjezdu);
+            // A disruption across the whole route counts as "with disruption".
+            bool zobrazitSpojSMimořádností = _zobrazitSMimořádností && (vlak.ZískejRozsahMimořádnosti() == Vlak.RozsahMimořádnosti.NaPříjezdu || vlak.ZískejRozsahMimořádnosti() == Vlak.RozsahMimořádnosti.NaOdjezdu || vlak.ZískejRozsahMimořádnosti() == Vlak.RozsahMimořádnosti.NaCeléTrase);
             bool zobrazitSpojBezMimořádnosti = _zobrazitBezMimořádnosti && (vlak.ZískejRozsahMimořádnosti() != Vlak.RozsahMimořádnosti.NaPříjezdu && vlak.ZískejRozsahMimořádnosti() != Vlak.RozsahMimořádnosti.NaOdjezdu && vlak.ZískejRozsahMimořádnosti() != Vlak.RozsahMimořádnosti.NaCeléTrase);
             // With neither flag set, the disruption state does not matter.
             bool zobrazitSpojCokoliv = !_zobrazitBezMimořádnosti && !_zobrazitSMimořádností;

@@ -44,6 +44,12 @@ namespace NorreDex.Tests
             ŘádekDoplňkový doplňkový = Enumerable.Range(0, odjezdy.PočetŘádků()).Select(odjezdy.ŘádekČíslo).OfType<ŘádekDoplňkový>().Single();
             Assert.StartsWith("Vlak nejede v úseku ", doplňkový.Text);
 
+            // Zrušení na celé trase je mimořádnost i pro filtr „s mimořádností“.
+            PřiDialogu<FiltrVlak>(d => { Ovládací<RadioButton>(d, "MimořádnostS").Checked = true; Klikni(d, "button1_Click"); });
+            Prvek<ToolStripMenuItem>("FiltrMenuItem").PerformClick();
+            Assert.Contains(Prvek<DataGridView>("VýpisGrafikonu").Rows.Cast<DataGridViewRow>(), r => r.Visible && (string)r.Cells[2].Value == "275");
+            Prvek<ToolStripMenuItem>("FiltrMenuItem").PerformClick();
+
             Vyber("Kolín", "275");
             Assert.Equal(Jazyk.Slovo("Hlavni_zrusitmim"), Prvek<Button>("button9").Text);
             Klikni("button8_Click");
@@ -55,7 +61,7 @@ namespace NorreDex.Tests
             Assert.Null(Vlak("Kolín", "275").Mimořádnost);
             Vyber("Kolín", "275");
             Assert.Equal(Jazyk.Slovo("Hlavni_definovatmim"), Prvek<Button>("button9").Text);
-            Assert.Equal(new[] { "Mimořádnost" }, Dialogy);
+            Assert.Equal(new[] { "Mimořádnost", "FiltrVlak" }, Dialogy);
         }
 
         [Fact]
