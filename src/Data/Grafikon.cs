@@ -434,7 +434,7 @@ namespace NorreDex.Data
                     bool obsahuje = false;
                     if (_od == new DateTime())
                     { obsahuje = true; }
-                    else if (_od <= Datum && Datum <= _do.AddDays(1))
+                    else if (_od <= Datum && Datum < _do.AddDays(1))
                     { obsahuje = true; }
                     bool dny = false;
                     switch (Datum.DayOfWeek)

@@ -77,6 +77,7 @@ namespace NorreDex.Tests
             Assert.Equal("Jede jen o Vánocích", poznámka.Text);
             Assert.True(poznámka.PlatíProDatum(new DateTime(2026, 12, 25, 10, 0, 0), "CZ"));
             Assert.False(poznámka.PlatíProDatum(new DateTime(2026, 12, 26, 10, 0, 0), "CZ"));
+            Assert.False(poznámka.PlatíProDatum(new DateTime(2026, 12, 26), "CZ"));
 
             Okno = new Form1(new ProgramStartInfoGrafikon(@"GFK\Poznámky.gfk2", false, Středa));
             Vyber("Kolín", "880");
