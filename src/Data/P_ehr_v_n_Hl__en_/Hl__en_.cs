@@ -1676,7 +1676,7 @@ namespace NorreDex.Data.PřehráváníHlášení
 		{
 			_druh = druh;
 			_započato = new DateTime();
-			_první = false;
+			_první = první;
 
 			_jazyk = jazyk;
 			_defaultníJazyk = defaultníJazyk;
