@@ -28,6 +28,16 @@ namespace NorreDex.Tests
         }
 
         [Fact]
+        public void VjíždíBezBezpečnostníhoUpozorněníPodleNastavení()
+        {
+            Stanice kolín = VzorováSimulace(Středa).StaniceNázev("Kolín");
+            ProgramSettings.SetProperty(ProgramSettings.HlášeníBezpečnostníUpozornění, false);
+            Vlak v = kolín.VlakČíslo("871");
+            Hlášení h = new HlášeníVlakuZákladní(DruhyHlášení.Vjíždí, v, kolín.ZískejStaniceZeSměru(DruhyHlášení.Vjíždí, v), kolín.ZískejStaniceVeSměru(DruhyHlášení.Vjíždí, v), "CZ", true);
+            Assert.DoesNotContain("DO\\B\\V", h.SeznamNahrávek());
+        }
+
+        [Fact]
         public void NáhradníSoupravaMáNahrávkyAPřepis()
         {
             Vlak v = VzorováSimulace(Středa).StaniceNázev("Kolín").VlakČíslo("871");

@@ -583,10 +583,10 @@ namespace NorreDex.Data.PřehráváníHlášení
                         hlášení.Add(UpozorněníV);
                     }
                 }
-                else
+                else if ((bool)ProgramSettings.GetProperty("Hlásit bezpečnostní upozornění"))
                 {
-                    // Without supplementary information the entry warning is always added, without
-                    // consulting the global setting that the arrival announcement checks.
+                    // Without supplementary information the entry warning follows the global
+                    // setting that the arrival announcement checks.
                     hlášení.Add(UpozorněníV);
                 }
             }
