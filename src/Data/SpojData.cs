@@ -154,7 +154,7 @@ namespace NorreDex.Data
         {
             SpojData sdata = new SpojData();
 
-            sdata.Vlaky = data.Vlaky;
+            sdata.Vlaky = new List<VlakData>(data.Vlaky);
             sdata.Druh = data.Druh;
             sdata.Číslo = data.Číslo;
             sdata.Název = data.Název;
@@ -163,10 +163,12 @@ namespace NorreDex.Data
             sdata.Mimořádný = data.Mimořádný;
             sdata.Mezistátní = data.Mezistátní;
             sdata.Motorový = data.Motorový;
-            sdata.Trasa = data.Trasa;
+            sdata.Trasa = new List<string>(data.Trasa);
             sdata.IndexJede = data.IndexJede;
             sdata.PříméVozy = data.PříméVozy;
-            sdata.Jazyky = data.Jazyky;
+            sdata.Jazyky = new List<string>(data.Jazyky);
+            sdata.Projíždí = data.Projíždí == null ? null : new List<string>(data.Projíždí);
+            sdata.NaZnamení = data.NaZnamení == null ? null : new List<string>(data.NaZnamení);
 
             return sdata;
         }
