@@ -29,6 +29,7 @@ namespace NorreDex.Data.SprávaTabulí.OknaTabulí
         private string _kultura;
         private int _početŘádků;
         private bool _klasickýFont;
+        private bool _zavřítMonitor;
 
         /// <summary>
         /// Seznam sloupců tabule.
@@ -109,12 +110,16 @@ namespace NorreDex.Data.SprávaTabulí.OknaTabulí
                 //konvertuji label do bitmapy
                 Bitmap obrázek = new Bitmap(_pozadí[i].Width, _pozadí[i].Height);
                 _pozadí[i].DrawToBitmap(obrázek, _pozadí[i].ClientRectangle);
+                Image starýObrázek = _popředí[i].BackgroundImage;
                 _popředí[i].BackgroundImage = (Image)obrázek;
+                if (starýObrázek != null) starýObrázek.Dispose();
             }
             //konvertuji čas do bitmapy
             Bitmap obr = new Bitmap(_pozadíČas.Width, _pozadíČas.Height);
             _pozadíČas.DrawToBitmap(obr, _pozadíČas.ClientRectangle);
+            Image starýObr = _popředíČas.BackgroundImage;
             _popředíČas.BackgroundImage = (Image)obr;
+            if (starýObr != null) starýObr.Dispose();
 
             NastavPísmo();
         }
@@ -581,9 +586,10 @@ namespace NorreDex.Data.SprávaTabulí.OknaTabulí
 
         private void OdjezdyMonitor2_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Every close request is cancelled, whatever its source. The window is only shown or
-            // hidden by NaplňTabuli.
-            e.Cancel = true;
+            // A user's close request is cancelled unless it comes through IMonitor.Close. The
+            // window is otherwise only shown or hidden by NaplňTabuli.
+            if (!_zavřítMonitor && e.CloseReason == CloseReason.UserClosing)
+                e.Cancel = true;
         }
 
         /// <summary>
@@ -603,6 +609,7 @@ namespace NorreDex.Data.SprávaTabulí.OknaTabulí
 
         void IMonitor.Close()
         {
+            _zavřítMonitor = true;
             Close();
         }
 
