@@ -218,7 +218,7 @@ namespace NorreDex.Editor
             OpenFileDialog.Filter = "Grafikony aplikace NORREDEX 4.3|*.gfk2";
             if (OpenFileDialog.ShowDialog() == DialogResult.OK)
             {
-                // Any failure while loading or importing is swallowed without a message. Notes
+                // Any failure while loading or importing is reported in a message. Notes
                 // already imported before the failure stay in the timetable.
                 try
                 {
@@ -243,7 +243,10 @@ namespace NorreDex.Editor
                         }
                     }
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("Import poznámek se nezdařil: " + ex.Message, "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
         }
     }
