@@ -36,8 +36,8 @@ namespace NorreDex
                         velTlačítka = ((Width) - 266) / 7;
 
                     // With the panel hidden, only 61 px are reserved: a width of 700 gives (700 -
-                    // 61) / 7 = 91 px. At 739 px or more the default 120 is kept.
-                    if (SkrývatPanel && Width < 739)
+                    // 61) / 7 = 91 px. At seven default widths plus 61 px or more the default 120 is kept.
+                    if (SkrývatPanel && Width < 7 * velTlačítka + 61)
                         velTlačítka = ((Width) - 61) / 7;
                 }
                 else
@@ -49,8 +49,8 @@ namespace NorreDex
                         velTlačítka = ((Width) - 266) / 8;
 
                     // With the panel hidden and eight buttons, a width of 800 gives (800 - 61) / 8
-                    // = 92 px. At 839 px or more the default 120 stays.
-                    if (SkrývatPanel && Width < 839)
+                    // = 92 px. At eight default widths plus 61 px or more the default 120 stays.
+                    if (SkrývatPanel && Width < 8 * velTlačítka + 61)
                         velTlačítka = ((Width) - 61) / 8;
                 }
 

@@ -122,6 +122,8 @@ namespace NorreDex.Tests
             Nabídka("BočníPanelMenuItem");
             Assert.False(Prvek<Panel>("panel1").Visible);
             Assert.True(Okno.SkrývatPanel);
+            Okno.Width = 900;
+            Assert.True(Prvek<Button>("TlačítkoVypsat").Left >= 0);
 
             Assert.False(Prvek<Button>("TlačítkoPřestup").Visible);
             Nabídka("DoplňkováTlačítkaMenuItem");
