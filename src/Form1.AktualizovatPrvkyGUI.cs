@@ -723,6 +723,7 @@ namespace NorreDex
                 this.TlačítkoNástup.Enabled = false;
                 this.TlačítkoOdjezd.Enabled = false;
                 this.TlačítkoSmazat.Enabled = false;
+                this.TlačítkoZastavilOdjezd.Enabled = false;
                 this.TlačítkoNejbližšíSpoj.Enabled = false;
                 this.TlačítkoPřestup.Enabled = false;
                 this.TlačítkoPřestupOdjezd.Enabled = false;
