@@ -43,9 +43,9 @@ namespace NorreDex
 				foreach (NorreDex.Data.Vlak vlak in přidanéSpoj.Vlaky)
 				{
 					// Only trains that fall inside the shown window are inserted. IndexOf returns
-					// -1 for a train not in the list, and -1 is below the limit, so such a train
-					// also passes this check.
-					if (vypisovanéVlaky.IndexOf(vlak) < this.PočetŘádkůVýpisuGVD)
+					// -1 for a train not in the list, so such a train is skipped by this
+					// check.
+					if (vypisovanéVlaky.IndexOf(vlak) >= 0 && vypisovanéVlaky.IndexOf(vlak) < this.PočetŘádkůVýpisuGVD)
 					{
 						list.Add(vlak);
 					}
@@ -406,7 +406,7 @@ namespace NorreDex
 		private void VýpisGrafikonu_CellClick(object sender, DataGridViewCellEventArgs e)
 		{
 			// Only a click on the group icon column toggles grouping.
-			if (e.ColumnIndex != 0)
+			if (e.ColumnIndex != 0 || e.RowIndex < 0)
 			{
 				return;
 			}

@@ -134,6 +134,15 @@ namespace NorreDex.Tests
         }
 
         [Fact]
+        public void KliknutíNaZáhlavíSloupceSeskupeníNicNezmění()
+        {
+            Otevři(Středa);
+            int viditelné = Výpis.Rows.Cast<DataGridViewRow>().Count(r => r.Visible);
+            Klikni("VýpisGrafikonu_CellClick", new DataGridViewCellEventArgs(0, -1));
+            Assert.Equal(viditelné, Výpis.Rows.Cast<DataGridViewRow>().Count(r => r.Visible));
+        }
+
+        [Fact]
         public void AutomatickyOdbavovanéVlakySeVeVýpisuOznačí()
         {
             Otevři(Středa);
