@@ -969,7 +969,7 @@ namespace NorreDex.Přepis
                             // reason clips in a row. The last character of the text, which is the
                             // trailing space, is swapped for ", ". For example, "… vlak " followed
                             // by "že" gives "… vlak, že".
-                            if (přepsáno.StartsWith("že") || přepsáno.StartsWith("aby") || přepsáno.StartsWith("který") || ((PředchozíByloDůvod && ByloDůvod) && Přepsanýtext.Length > 0))
+                            if ((přepsáno.StartsWith("že") || přepsáno.StartsWith("aby") || přepsáno.StartsWith("který") || (PředchozíByloDůvod && ByloDůvod)) && Přepsanýtext.Length > 0)
                             {
                                 Přepsanýtext = Přepsanýtext.Remove(Přepsanýtext.Length - 1) + ", ";
                             }
@@ -1759,7 +1759,7 @@ namespace NorreDex.Přepis
                         // Applies the same comma, capital and spacing rules as the Czech block.
                         if (přepsáno != "")
                         {
-                            if (přepsáno.StartsWith("že") || přepsáno.StartsWith("aby") || přepsáno.StartsWith("ktorý") || ((PředchozíByloDůvod && ByloDůvod) && Přepsanýtext.Length > 0))
+                            if ((přepsáno.StartsWith("že") || přepsáno.StartsWith("aby") || přepsáno.StartsWith("ktorý") || (PředchozíByloDůvod && ByloDůvod)) && Přepsanýtext.Length > 0)
                             {
                                 Přepsanýtext = Přepsanýtext.Remove(Přepsanýtext.Length - 1) + ", ";
                             }
