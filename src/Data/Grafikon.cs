@@ -3,6 +3,7 @@ namespace NorreDex.Data
     using System;
     using System.Collections.Generic;
     using System.IO;
+    using System.Runtime.Serialization;
     using System.Runtime.Serialization.Formatters.Binary;
     using System.Windows.Forms;
     using NorreDex.Nástroje;
@@ -101,6 +102,7 @@ namespace NorreDex.Data
                     try
                     {
                         BinaryFormatter formátovač = new BinaryFormatter();
+                        formátovač.Binder = new TypyGrafikonu();
                         Grafikon načítanýGrafikon = (Grafikon)formátovač.Deserialize(serStrm);
                         serStrm.Close();
                         return načítanýGrafikon;
@@ -116,6 +118,30 @@ namespace NorreDex.Data
                 return null;
             }
             return null;
+        }
+
+        /// <summary>
+        /// Ze souboru grafikonu načte jen typy, ze kterých se grafikon skládá: typy programu,
+        /// seznamy, řetězce, čísla, data a obrázek plánku stanice. Jiný typ načtení zastaví.
+        /// </summary>
+        private sealed class TypyGrafikonu : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type typ = Type.GetType(typeName + ", " + assemblyName);
+                if (typ == null || !Povolený(typ))
+                    throw new SerializationException(typeName);
+                return typ;
+            }
+
+            private static bool Povolený(Type typ)
+            {
+                if (typ.IsArray) return Povolený(typ.GetElementType());
+                if (typ.IsGenericType)
+                    return typ.GetGenericTypeDefinition() == typeof(List<>) && Povolený(typ.GetGenericArguments()[0]);
+                return typ.Assembly == typeof(Grafikon).Assembly || typ.IsPrimitive || typ == typeof(string)
+                    || typ == typeof(DateTime) || typ == typeof(System.Drawing.Bitmap);
+            }
         }
 
         public void DoSouboru(string Cesta)

@@ -1,5 +1,8 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using NorreDex.Data;
 using NorreDex.Data.PřehráváníHlášení;
@@ -28,6 +31,28 @@ namespace NorreDex.Tests
             Okno.Close();
             Assert.True(úvod.Visible);
             úvod.Dispose();
+        }
+
+        [Serializable]
+        public class CizíTyp
+        {
+            public static bool Načten;
+
+            [OnDeserialized]
+            private void PoNačtení(StreamingContext kontext) { Načten = true; }
+        }
+
+        [Fact]
+        public void GrafikonSCizímTypemSeNenačte()
+        {
+            Directory.CreateDirectory("GFK");
+            using (FileStream proud = File.Create(Path.Combine("GFK", "Cizí.gfk2")))
+                new BinaryFormatter().Serialize(proud, new CizíTyp());
+            PřiZprávě();
+            Assert.Null(Grafikon.ZeSouboru(Path.Combine("GFK", "Cizí.gfk2")));
+            HlásitChyby();
+            Assert.False(CizíTyp.Načten);
+            Assert.Equal(new[] { Jazyk.Slovo("chyba") }, Dialogy);
         }
 
         [Fact]
