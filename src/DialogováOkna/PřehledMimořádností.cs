@@ -246,7 +246,8 @@ namespace NorreDex.DialogováOkna {
                               mimořádnost.ČasUkončení.Date.ToShortDateString() + " " + mimořádnost.ČasUkončení.ToShortTimeString(), stav);
                     if (mimořádnost is Data.OdklonOblasti)
                         Tabulka.Rows.Insert(_simulace.Mimořádnosti.Count - 1,
-                              mimořádnost.Kód, Jazyk.Slovo("PrehMim_odklon"), "-", "", "",
+                              mimořádnost.Kód, Jazyk.Slovo("PrehMim_odklon"), "-",
+                              ((Data.OdklonOblasti)mimořádnost).Odklon.ZeStanice, ((Data.OdklonOblasti)mimořádnost).Odklon.DoStanice,
                               mimořádnost.ČasZahájení.Date.ToShortDateString() + " " + mimořádnost.ČasZahájení.ToShortTimeString(),
                               mimořádnost.ČasUkončení.Date.ToShortDateString() + " " + mimořádnost.ČasUkončení.ToShortTimeString(), stav);
                 }
@@ -298,9 +299,9 @@ namespace NorreDex.DialogováOkna {
         /// Zpřístupní tlačítka pro úpravu.
         /// </summary>
         private void Tabulka_RowEnter(object sender, DataGridViewCellEventArgs e) {
-            if (Tabulka.SelectedRows.Count != 0) {
+            if (e.RowIndex >= 0) {
                 // zpřístupnění tlačítka pro úpravu
-                Upravit.Enabled = (string)Tabulka.SelectedRows[0].Cells[2].Value == "-";
+                Upravit.Enabled = (string)Tabulka.Rows[e.RowIndex].Cells[2].Value == "-";
             }
         }
 

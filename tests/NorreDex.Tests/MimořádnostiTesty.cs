@@ -160,5 +160,49 @@ namespace NorreDex.Tests
             Assert.Empty(Simulace.Mimořádnosti);
             Assert.Null(Vlak("Kolín", "275").Mimořádnost);
         }
+
+        [Fact]
+        public void OdklonOblastiSePřehledemKopírujeAMimořádnostVlakuNeupraví()
+        {
+            Otevři(Středa);
+            Vyber("Kolín", "275");
+            PřiDialogu<Mimořádnost>(d =>
+            {
+                Ovládací<TabControl>(d, "Záložky").SelectedIndex = (int)Mimořádnost.DruhyMimořádnosti.Zrušení;
+                Klikni(d, "button1_Click");
+            });
+            Klikni("button9_Click_1");
+            PřiDialogu<MimořádnostStanice>(d =>
+            {
+                Ovládací<TabControl>(d, "Záložky").SelectedIndex = (int)MimořádnostStanice.DruhyMimořádnosti.Odklon;
+                Ovládací<ComboBox>(d, "OdklonZeStanice").Text = "Kolín";
+                Ovládací<ComboBox>(d, "OdklonDoStanice").Text = "Pardubice hl.n.";
+                CheckedListBox druhy = Ovládací<CheckedListBox>(d, "DruhyVlaků");
+                for (int i = 0; i < druhy.Items.Count; i++) druhy.SetItemChecked(i, (string)druhy.Items[i] == "R");
+                Klikni(d, "button1_Click");
+            });
+            Klikni("OblastMimořádnostMenuItem_Click");
+
+            PřiDialogu<PřehledMimořádností>(p =>
+            {
+                DataGridView tabulka = Ovládací<DataGridView>(p, "Tabulka");
+                Button upravit = Ovládací<Button>(p, "Upravit");
+                Assert.Equal(new object[] { "-", "275" }, new[] { tabulka.Rows[0].Cells[2].Value, tabulka.Rows[1].Cells[2].Value });
+                // Z řádku oblasti na řádek vlaku: kopírovat a upravit jde jen mimořádnost oblasti.
+                tabulka.CurrentCell = tabulka.Rows[0].Cells[1];
+                tabulka.CurrentCell = tabulka.Rows[1].Cells[1];
+                Assert.False(upravit.Enabled);
+                tabulka.CurrentCell = tabulka.Rows[0].Cells[1];
+                Assert.True(upravit.Enabled);
+                PřiDialogu<MimořádnostStanice>(d => Klikni(d, "button1_Click"));
+                Klikni(p, "KopírovatUpravit_Click");
+                Assert.Equal(new object[] { "-", "Kolín", "Pardubice hl.n." }, new[] { tabulka.Rows[1].Cells[2].Value, tabulka.Rows[1].Cells[3].Value, tabulka.Rows[1].Cells[4].Value });
+                Klikni(p, "Zavřít_Click");
+            });
+            Klikni("SpravovatMimořádnostiMenuItem_Click");
+            HlásitChyby();
+            Assert.Equal(2, Simulace.Mimořádnosti.OfType<OdklonOblasti>().Count());
+            Assert.IsType<Vlak.Zrušení>(Vlak("Kolín", "275").Mimořádnost);
+        }
     }
 }
